@@ -26,13 +26,10 @@ namespace DorreRa
 	{
 		#region プログラム内部設定値 max/min
 		// プログラム内部設定値--------------------------------------------------------
-		public const Int32 G_X_START_POS		= 123;                          // 各コントロールのX方向スタート点
-		public const Int32 G_YONOFF_OFF			= 20;
 		#endregion
 
 		#region LSG保有設定値
 		// LSG保有設定値--------------------------------------------------------
-		public const Int32 G_YVALUE_MAX			= 10;
 		#endregion
 
 		/// <summary>
@@ -2359,6 +2356,7 @@ namespace DorreRa
 			this.Edit_Func_Last_chk.TabIndex = 7;
 			this.Edit_Func_Last_chk.Text = "ON";
 			this.Edit_Func_Last_chk.UseVisualStyleBackColor = true;
+			this.Edit_Func_Last_chk.CheckedChanged += new System.EventHandler(this.Edit_Func_Loop_chk_CheckedChanged);
 			// 
 			// Edit_Func_Loop_nud
 			// 

@@ -9,15 +9,6 @@ namespace DorreRa
     {
         #region "定義"
 
-        decimal s_MaxValue = 0.0m;
-        int s_GrapViewFunc = -1;
-        string s_SetFolder = "";
-        bool s_BootInit;
-        string s_EditModel = "";//  "PLZ-4W-L/L2", "PLZ-4W-H/H2", "PSW-L" , "PSW-H"
-
-        bool s_TcpState = true;
-        RadioButton[] s_Edit_SelMem_rd;
-
         /// <summary>
         /// エラーメッセージID
         /// </summary>
@@ -536,12 +527,12 @@ namespace DorreRa
         }
 
         /// <summary>
-        /// Treats a folder text without a colon as having no drive path and replaces it with the
-        /// default folder, creating it through FolderMakeManage if needed.
+        /// Treats a folder text without a colon, and not rooted at '/', as having no drive path and
+        /// replaces it with the default folder, creating it through FolderMakeManage if needed.
         /// </summary>
         private void Check_StepDataFolder()
         {
-            if (Conn_FolderSel_txt.Text.IndexOf(":") < 0)
+            if (Conn_FolderSel_txt.Text.IndexOf(":") < 0 && !Conn_FolderSel_txt.Text.StartsWith("/"))
             {
                 Conn_FolderSel_txt.Text = FolderMakeManage(Directory.GetCurrentDirectory(), "Form");
             }

@@ -426,9 +426,9 @@ namespace DorreRa
         //  CSVファイル名をセットし、_bkxx.csvファイルの場合はメモリー番号を返す
         private int Set_CsvFileName(string fname)
         {
-            // Expects a full path with a backslash; a bare name gives -1 here and Substring would
-            // throw.
-            int pos = fname.LastIndexOf("\\");
+            // Expects a full path with a backslash, or a rooted '/' path as Mono's dialogs give; a
+            // bare name gives -1 here and Substring would throw.
+            int pos = Math.Max(fname.LastIndexOf("\\"), fname.LastIndexOf("/"));
             Conn_FolderSel_txt.Text = fname.Substring(0, pos);
             Top_FileName_txt.Text = fname.Substring(pos + 1);
             string[] files = Top_FileName_txt.Text.Split('.');
@@ -637,21 +637,18 @@ namespace DorreRa
                 }
                 else
                 {
-                    // "###" prints 0 as an empty string, so an octet of 0 gives an empty field in
-                    // the address.
-                    str_ipaddr = Conn_IpAddr_0_nud.Value.ToString("###") + "."
-                                    + Conn_IpAddr_1_nud.Value.ToString("###") + "."
-                                    + Conn_IpAddr_2_nud.Value.ToString("###") + "."
-                                    + Conn_IpAddr_3_nud.Value.ToString("###");
+                    str_ipaddr = Conn_IpAddr_0_nud.Value.ToString("0") + "."
+                                    + Conn_IpAddr_1_nud.Value.ToString("0") + "."
+                                    + Conn_IpAddr_2_nud.Value.ToString("0") + "."
+                                    + Conn_IpAddr_3_nud.Value.ToString("0");
                 }
 
                 s_IF_Mode = Open_SocketPort(str_ipaddr, Conn_SocketNo_lbl.Text) ? 2 : 0; // 2:LAN接続 0:未接続
             }
             else                            // シリアルポート（USB or RS232C）のオープン
             {
-                // The first 6 characters of the list entry are taken as the port name, e.g. "COM3"
-                // after trimming.
-                string spec = Conn_Port_lst.Items[index].ToString().Substring(0, 6).Trim();  // 選択されているポートのスペック部分を抜きとる
+                // The whole list entry is the port name, e.g. "COM3" or "/dev/ttyUSB0".
+                string spec = Conn_Port_lst.Items[index].ToString().Trim();  // 選択されているポートのスペック部分を抜きとる
 
                 if (Conn_Inter_Usb_rd.Checked)  // USB-USB
                 {
@@ -672,6 +669,139 @@ namespace DorreRa
                 {
                     ClosePort();
                 }
+            }
+            Enable_Conn_Function();
+        }
+    
+
+        private void Conn_Language_cmb_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 起動中はグリッドの行がまだ無いので SetupInit の最後で更新する
+            if (!s_BootInit)
+            {
+                Update_Language();
+            }
+        }
+        // ユニット選択（機種・並列数・ブースター数）の変更
+        private void Change_Model_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 定格の切り替えは "A" の無い名前で行う (NORRATRA-175AH -> NORRATRA-175H)
+            string model = Conn_Edit_Modl_cmb.Text;
+            int pos = model.IndexOf("-") + 1;
+            s_EditModel = model.Substring(0, pos) + model.Substring(pos).Replace("A", "");
+            Set_ConnEdit_Rated();
+            Enable_Conn_Function();
+            Edit_SelectModeView();
+        }
+        // 定格範囲テーブルの表示
+        private void Set_ConnEdit_Rated()
+        {
+            // 起動時は行が追加される前に呼ばれる
+            if (Conn_Edit_Rated_dgv.RowCount < 3)
+            {
+                return;
+            }
+            for (int rng = 0; rng < 3; rng++)
+            {
+                // 電圧レンジは High/Low のみ、Middle はグレー表示
+                Conn_Edit_Rated_dgv[1, rng].Value = (rng == 1) ? "" : Get_NorratraRatedData(0, rng).ToString();
+                Conn_Edit_Rated_dgv[2, rng].Value = Get_NorratraRatedData(1, rng).ToString();
+            }
+        }
+        // 接続した LSG の名称・シリアル・バージョン・並列/ブースター構成を取得する
+        private bool Set_NorratraSpecTable()
+        {
+            // *IDN? -> メーカー,機種,シリアル番号,バージョン
+            string[] idn = Query_IfData("*IDN?").Split(',');
+            if (idn.Length < 4)
+            {
+                Disp_ErrorMsg(0, 0);
+                return false;
+            }
+            int model = Conn_Edit_Modl_cmb.Items.IndexOf(idn[1].Trim());
+            if (model < 0)
+            {
+                Disp_ErrorMsg(0, 1);
+                return false;
+            }
+            // :UTIL:PAR? -> MASTER|SLAVE,並列台数
+            string[] par = Query_IfData(":UTIL:PAR?").Split(',');
+            if (par[0].Trim() != "MASTER")
+            {
+                Disp_ErrorMsg(0, 2);
+                return false;
+            }
+            int num = 0;
+            if (par.Length < 2 || !Int32.TryParse(par[1], out num) || num < 1 || Conn_Edit_Parallel_cmb.Items.Count < num)
+            {
+                Disp_ErrorMsg(0, 3);
+                return false;
+            }
+            int boost = 0;
+            Int32.TryParse(Query_IfData(":UTIL:BOOS?"), out boost);
+            Conn_Norratra_UnitName_lbl.Text = idn[1].Trim();
+            Conn_Norratra_SerNo_lbl.Text = idn[2].Trim();
+            Conn_Norratra_VerNo_lbl.Text = idn[3].Trim();
+            Conn_Edit_Modl_cmb.SelectedIndex = model;
+            Conn_Edit_Parallel_cmb.SelectedIndex = num - 1;
+            Conn_Edit_Booster_cmb.SelectedIndex = (0 <= boost && boost < Conn_Edit_Booster_cmb.Items.Count) ? boost : 0;
+            // メモリーごとのステップ数
+            for (int mem = 1; mem <= G_YVALUE_MAX; mem++)
+            {
+                Edit_NorratraAcc_StepSizeSet(mem);
+            }
+            return true;
+        }
+        // シリアルポートの検索
+        private void Conn_PortSearch_bt_Click(object sender, EventArgs e)
+        {
+            Conn_Port_lst.Items.Clear();
+            foreach (string port in SerialPort.GetPortNames())
+            {
+                Conn_Port_lst.Items.Add(port);
+            }
+            Enable_Conn_Function();
+        }
+        private void IpAddr_nud_Enter(object sender, EventArgs e)
+        {
+            NumericUpDown nud = (NumericUpDown)sender;
+            nud.Select(0, nud.Text.Length);
+        }
+        // 接続リストに現在のアドレスを登録
+        private void Conn_AddrList_bt_Click(object sender, EventArgs e)
+        {
+            string addr = Conn_IpAddr_0_nud.Value.ToString() + "." + Conn_IpAddr_1_nud.Value.ToString() + "."
+                        + Conn_IpAddr_2_nud.Value.ToString() + "." + Conn_IpAddr_3_nud.Value.ToString();
+            // Conn_TblHead_txt の列に合わせる (アドレス, I/F, ユニット名, シリアル番号)
+            Add_Conn_Tbl_lst(addr.PadRight(18) + "LAN".PadRight(9) + Conn_Norratra_UnitName_lbl.Text.PadRight(20) + Conn_Norratra_SerNo_lbl.Text);
+        }
+        private void Add_Conn_Tbl_lst(string entry)
+        {
+            // 同じアドレスは登録しない
+            string addr = entry.PadRight(15).Substring(0, 15).Trim();
+            foreach (object item in Conn_Tbl_lst.Items)
+            {
+                if (item.ToString().PadRight(15).Substring(0, 15).Trim() == addr)
+                {
+                    return;
+                }
+            }
+            Conn_Tbl_lst.Items.Add(entry);
+        }
+        private void Conn_Tbl_lst_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 接続先を選択したら LAN で接続する
+            if (0 <= Conn_Tbl_lst.SelectedIndex)
+            {
+                Conn_Inter_Lan_rd.Checked = true;
+            }
+            Enable_Conn_Function();
+        }
+        private void Conn_TblDeletel_bt_Click(object sender, EventArgs e)
+        {
+            if (0 <= Conn_Tbl_lst.SelectedIndex)
+            {
+                Conn_Tbl_lst.Items.RemoveAt(Conn_Tbl_lst.SelectedIndex);
             }
             Enable_Conn_Function();
         }

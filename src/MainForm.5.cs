@@ -197,6 +197,246 @@ namespace DorreRa
 			}
 		}
 
+		/// <summary>
+		/// 編集タブの初期化(条件を既定値に戻し、ステップをすべて消す)
+		/// </summary>
+		private void Init_EditTabData()
+		{
+			Edit_Func_Memo_txt.Text = "";
+			Edit_Func_Mode_cmb.SelectedIndex = 0;
+			Edit_Func_Volt_cmb.SelectedIndex = 0;
+			Edit_Func_Curr_cmb.SelectedIndex = 0;
+			Edit_Func_Loop_chk.Checked = false;
+			Edit_Func_Loop_nud.Value = 1;
+			Edit_Func_Chain_cmb.SelectedIndex = 0;
+			Edit_Func_Last_chk.Checked = false;
+			Edit_Func_Last_txt.Text = "0";
+			Edit_Func_Open_chk.Checked = true;
+			Edit_Func_CrLast_txt.Text = CR_OPEN_VALUE;
+			Edit_StepList_dgv.Rows.Clear();
+		}
+		/// <summary>
+		/// 編集タブのコントロールの有効/無効
+		/// </summary>
+		private void Enable_Edit_Function()
+		{
+			if (s_BootInit) { return; }
+			bool cr = (Edit_Func_Mode_cmb.SelectedIndex == 1);
+			Edit_Func_Loop_nud.Enabled = !Edit_Func_Loop_chk.Checked;
+			Edit_Func_Last_txt.Enabled = Edit_Func_Last_chk.Checked;
+			Edit_Func_Open_chk.Enabled = cr && Edit_Func_Last_chk.Checked;
+			Edit_Func_CrLast_txt.Enabled = cr && Edit_Func_Last_chk.Checked && !Edit_Func_Open_chk.Checked;
+			Top_CrPriority_chk.Enabled = cr;
+			Edit_Fill_CrPriority_chk.Enabled = cr;
+			Pre_CrPriority_chk.Enabled = cr;
+			/* 複数選択は行単位で選択する */
+			Edit_StepList_dgv.MultiSelect = Edit_MultSelect_chk.Checked;
+			Edit_StepList_dgv.SelectionMode = Edit_MultSelect_chk.Checked ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
+			Edit_SelectData_gb.Enabled = !Edit_MultSelect_chk.Checked;
+			/* メモリー選択とコピーは全メモリー保存形式の時 */
+			int mem = Get_SelectMemory() + 1;
+			foreach (RadioButton rd in s_Edit_SelMem_rd) { rd.Enabled = Top_SaveAll_chk.Checked; }
+			Edit_ToCopy_gb.Enabled = Top_SaveAll_chk.Checked;
+			Edit_ToCopy_bt.Enabled = (Edit_ToCopy_nud.Value != mem);
+			Set_StepSizeData((int)DATTABLE_COUNT_SIZE.WRITE, mem, Get_Edit_StepList_MaxRow());
+			if (s_SelCursol)
+			{
+				Display_StepData_gb(SelectDataGridViewCol(Edit_StepList_dgv), SelectDataGridViewRow(Edit_StepList_dgv));
+			}
+		}
+		/// <summary>
+		/// 負荷モードとレンジによる最大値・表示の切り替え
+		/// </summary>
+		private void Edit_SelectModeView()
+		{
+			int sel = Edit_Func_Mode_cmb.SelectedIndex;
+			if (s_BootInit || sel < 0) { return; }
+			int vrng = (Edit_Func_Volt_cmb.SelectedIndex == 0) ? 0 : 2;
+			/* Check_StepListFormat と同じ最大値 */
+			s_MaxValue = (sel == 2) ? Get_NorratraRatedData(4, vrng) : Get_NorratraRatedData(sel + 2, Edit_Func_Curr_cmb.SelectedIndex);
+			for (int rng = 0; rng < 3; rng++)
+			{	/* CVモードの電圧レンジは High/Low のみ */
+				Edit_MaxInput_dgv[1, rng].Value = (sel != 2) ? Get_NorratraRatedData(sel + 2, rng).ToString() : (rng == 1) ? "" : Get_NorratraRatedData(4, rng).ToString();
+			}
+			string[] unit = { "[A]", "[mS]", "[V]", "[W]" };
+			Edit_MaxInput_dgv.Columns[1].HeaderText = s_ButtonMsg[45, s_LanguageSet] + unit[sel];
+			Edit_StepList_dgv.Columns[0].HeaderText = s_ButtonMsg[45, s_LanguageSet] + unit[sel];
+			Edit_StepList_dgv.Columns[9].Visible = (sel == 1);
+		}
+		/// <summary>
+		/// 全メモリー保存形式でのメモリー切り替え(離れるメモリーを保存し、新しいメモリーを読む)
+		/// </summary>
+		private void Edit_SelMem_rd_CheckedChanged(object sender, EventArgs e)
+		{
+			// The button being left reports the change; by then the new one is already checked.
+			if (s_BootInit || ((RadioButton)sender).Checked || !Top_SaveAll_chk.Checked) { return; }
+			Save_EditStepDataFile(SetupInitFileName(2, Array.IndexOf(s_Edit_SelMem_rd, sender) + 1));
+			Load_EditStepFile(true, SetupInitFileName(2, Get_SelectMemory() + 1));
+		}
+		private void Edit_Func_ModeChanged(object sender, EventArgs e)
+		{
+			Edit_SelectModeView();
+			Enable_Edit_Function();
+		}
+		private void Edit_Func_RangeChanged(object sender, EventArgs e)
+		{
+			Edit_SelectModeView();
+			Enable_Edit_Function();
+		}
+		private void Edit_Func_Loop_chk_CheckedChanged(object sender, EventArgs e)
+		{
+			Enable_Edit_Function();
+		}
+		private void Edit_Func_Chain_cmb_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			Enable_Edit_Function();
+		}
+		private void Edit_Func_Open_chk_CheckedChanged(object sender, EventArgs e)
+		{
+			if (!s_BootInit && Edit_Func_Open_chk.Checked)
+			{
+				Edit_Func_CrLast_txt.Text = CR_OPEN_VALUE;
+			}
+			Enable_Edit_Function();
+		}
+		private void Top_CrPriority_chk_CheckedChanged(object sender, EventArgs e)
+		{
+			Edit_SelectModeView();
+			Enable_Edit_Function();
+		}
+		/// <summary>
+		/// 終了時の負荷設定 mS値 -> Ω値
+		/// </summary>
+		private void Edit_Func_Last_txt_TextChanged(object sender, EventArgs e)
+		{
+			if (s_BootInit) { return; }
+			string cr = Edit_Convert_mS2Cr(Edit_Func_Last_txt.Text);
+			Edit_Func_CrLast_txt.TextChanged -= Edit_Func_CrLast_txt_TextChanged;
+			Edit_Func_CrLast_txt.Text = (cr == "OPEN") ? CR_OPEN_VALUE : cr;
+			Edit_Func_CrLast_txt.TextChanged += Edit_Func_CrLast_txt_TextChanged;
+			Edit_Func_Open_chk.Checked = (cr == "OPEN");
+		}
+		/// <summary>
+		/// 終了時の負荷設定 Ω値 -> mS値
+		/// </summary>
+		private void Edit_Func_CrLast_txt_TextChanged(object sender, EventArgs e)
+		{
+			if (s_BootInit) { return; }
+			Edit_Func_Last_txt.TextChanged -= Edit_Func_Last_txt_TextChanged;
+			Edit_Func_Last_txt.Text = Edit_Convert_Cr2mS(Edit_Func_CrLast_txt.Text, false);
+			Edit_Func_Last_txt.TextChanged += Edit_Func_Last_txt_TextChanged;
+		}
+		/// <summary>
+		/// 範囲設定の入力値チェック(数値でない・範囲外はエラー色)
+		/// </summary>
+		private void Edit_Fill_DigText_TextChanged(object sender, EventArgs e)
+		{
+			TextBox tb = (TextBox)sender;
+			decimal max = (tb == Edit_Fill_MillSec_txt) ? 999.95M
+				: (Edit_Fill_CrPriority_chk.Enabled && Edit_Fill_CrPriority_chk.Checked) ? 10000000000M : s_MaxValue;
+			decimal min = (tb == Edit_Fill_StepV_txt) ? -max : 0;
+			decimal val;
+			bool ok = (tb.Text == "") || (decimal.TryParse(tb.Text, out val) && min <= val && val <= max);
+			tb.BackColor = ok ? SystemColors.Window : ErrorColor_lbl.BackColor;
+		}
+		/// <summary>
+		/// 選択データの入力値チェック(Display_StepData_gb の範囲)
+		/// </summary>
+		private void Edit_SelDat_Value_txt_TextChanged(object sender, EventArgs e)
+		{
+			int col = SelectDataGridViewCol(Edit_StepList_dgv);
+			decimal[] max = { s_MaxValue, 999, 59, 59, 999.95M };
+			decimal hi = (col == 9) ? 10000000000M : (0 <= col && col < 5) ? max[col] : 0;
+			decimal lo = (col == 9 && 0.0000001M < s_MaxValue) ? 1000M / s_MaxValue : 0;
+			decimal val;
+			bool ok = (Edit_SelDat_Value_txt.Text == "") || (decimal.TryParse(Edit_SelDat_Value_txt.Text, out val) && lo <= val && val <= hi);
+			Edit_SelDat_Value_txt.BackColor = ok ? SystemColors.Window : ErrorColor_lbl.BackColor;
+		}
+		private void Edit_Func_Float_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			if (!Check_FloatKeyTextBox(e.KeyChar, ((TextBox)sender).Text))
+			{
+				e.Handled = true;
+			}
+		}
+		private void Edit_Func_PolFloat_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			TextBox tb = (TextBox)sender;
+			/* 先頭のマイナスを許可する(範囲設定のステップ値) */
+			if (e.KeyChar == '-' && tb.SelectionStart == 0 && tb.Text.IndexOf('-') < 0) { return; }
+			Edit_Func_Float_KeyPress(sender, e);
+		}
+		private void Edit_Func_Memo_txt_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			/* CSVで読める文字: 0-9, A-Z, スペース, '-', '_' */
+			char c = e.KeyChar;
+			if (('0' <= c && c <= '9') || ('A' <= c && c <= 'Z') || c == ' ' || c == '-' || c == '_' || c == '\b') { return; }
+			e.Handled = true;
+		}
+		/// <summary>
+		/// 行挿入
+		/// </summary>
+		private void Edit_Row_Insert_bt_Click(object sender, EventArgs e)
+		{
+			int max = Get_Edit_StepList_MaxRow();
+			if (1000 <= max) { return; }
+			int row = SelectDataGridViewRow(Edit_StepList_dgv);
+			if (row < 0 || max < row) { row = max; }
+			Edit_StepList_dgv.Rows.Insert(row, 1);
+			Set_StepList_NoneData(-1, row);
+			SetNo_StepList_dgv();
+			Enable_Edit_Function();
+		}
+		/// <summary>
+		/// 編集データをメモリーNにコピーする
+		/// </summary>
+		private void Edit_ToCopy_bt_Click(object sender, EventArgs e)
+		{
+			Save_EditStepDataFile(SetupInitFileName(2, (int)Edit_ToCopy_nud.Value));
+			Set_EditStepSizeAllUpdate(Top_SaveAll_chk.Checked);
+		}
+		private void Edit_ToCopy_nud_ValueChanged(object sender, EventArgs e)
+		{
+			Enable_Edit_Function();
+		}
+		private void Edit_NorratraAllMemory_chk_CheckedChanged(object sender, EventArgs e)
+		{
+			Enable_Conn_Function();
+		}
+		private void Edit_MemoryInfo_dgv_Click(object sender, EventArgs e)
+		{
+			/* 表示のみ */
+			Edit_MemoryInfo_dgv.ClearSelection();
+		}
+		/// <summary>
+		/// メモリー情報のステップ数を設定する(mem 0 = 全メモリー)、合計と残メモリーを更新する
+		/// </summary>
+		private void Set_StepSizeData(int row, int mem, int count)
+		{
+			for (int i = (mem == 0) ? 1 : mem; i <= ((mem == 0) ? G_YVALUE_MAX : mem); i++)
+			{
+				Edit_MemoryInfo_dgv[i, row].Value = count.ToString();
+			}
+			int total = 0;
+			for (int i = 1; i <= G_YVALUE_MAX; i++)
+			{
+				total += Get_DataGridViewInt(i, row, Edit_MemoryInfo_dgv);
+			}
+			Edit_MemoryInfo_dgv[11, row].Value = total.ToString();
+			Edit_RemainMemory_lbl.Text = (1000 - total).ToString();
+		}
+		/// <summary>
+		/// 全メモリーの編集サイズ(全メモリー保存形式はファイルから、それ以外はグリッドから)
+		/// </summary>
+		private void Set_EditStepSizeAllUpdate(bool all)
+		{
+			int sel = Get_SelectMemory() + 1;
+			for (int mem = 1; mem <= G_YVALUE_MAX; mem++)
+			{
+				int count = all ? Get_EditStepSize(SetupInitFileName(2, mem)) : (mem == sel) ? Get_Edit_StepList_MaxRow() : 0;
+				Set_StepSizeData((int)DATTABLE_COUNT_SIZE.WRITE, mem, count);
+			}
+		}
 		#endregion
 
 		#region ■ 正順書込の編集データチェック

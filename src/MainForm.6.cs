@@ -60,6 +60,22 @@ namespace DorreRa
         }
 
         /// <summary>
+        /// グラフ縦軸の単位文字列
+        /// </summary>
+        private string Get_FunctionName(int func)
+        {
+            switch (func)
+            {
+                case (int)eFUNCTION.CC: return s_ButtonMsg[25, s_LanguageSet];
+                case (int)eFUNCTION.CR_MS: return s_ButtonMsg[86, s_LanguageSet];
+                case (int)eFUNCTION.CV: return s_ButtonMsg[24, s_LanguageSet];
+                case (int)eFUNCTION.CP: return s_ButtonMsg[87, s_LanguageSet];
+                case (int)eFUNCTION.CR: return s_ButtonMsg[111, s_LanguageSet];
+                default: return "";
+            }
+        }
+
+        /// <summary>
         /// グラフにユニットメッセージを書く
         /// </summary>
         private void Set_GraphUnitMsg() {

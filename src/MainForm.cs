@@ -408,42 +408,6 @@ namespace DorreRa
 
         #endregion
 
-        #region----------------------------<Array定義域>----------------------------
-        /// <summary>
-        /// The declared bounds [20, 8] must match the initializer exactly or the file does not
-        /// compile, so adding a row means changing 20 as well. Row 0 holds column headings and rows
-        /// 1 to 19 start with the keys MSG001 to MSG019. For example, s_MsgData[4, 1] is "LOOP" and
-        /// s_MsgData[0, 5] is "MODE". Empty strings mark cells with no entry; from row 12 on, the
-        /// CURRENT and VOLTAGE cells are partly empty.
-        /// </summary>
-        private string[,] s_MsgData = new string[20, 8] {
-            {        "","TIME",  "CHAIN", "LOOP" , "LAST" , "MODE", "CURRENT", "VOLTAGE"},      // TIME MODE
-            {  "MSG001",   "",    "\r\r", "0000", "0000" , "OFF" , "0000.000",  "00.000"},      //  1
-            {  "MSG002", "CHAIN", "\r\r", "0000", "0000" , "CCM" , "0000.000",  "00.000"},      //  2
-            {  "MSG003",   "",    "\r\r", "0000", "0000" , "CRM" , "0000.000",  "00.000"},      //  3
-            {  "MSG004", "LOOP",  "\r\r", "0000", "0000" , "CCH" , "0000.000",  "00.000"},      //  4
-            {  "MSG005",   "",    "\r\r", "0000", "0000" , "CRH" , "0000.000",  "00.000"},      //  5
-            {  "MSG006", "LAST",  "\r\r", "0000", "0000" , "CCL" , "0000.000",  "00.000"},      //  6
-            {  "MSG007",   "",    "\r\r", "0000", "0000" , "CRL" , "0000.000",  "00.000"},      //  7
-            {  "MSG008", "CURR",  "\r\r", "0000", "0000" , ""    , "0000.000",  "00.000"},      //  8
-            {  "MSG009",   "",    "\r\r", "0000", "0000" , ""    , "0000.000",  "00.000"},      //  9
-            { "MSG010", "VOLT",   "\r\r", "0000", "0000" , ""    , "0000.000",  "00.000"},      // 10
-            { "MSG011",   "",     "\r\r", "0000", "0000" , ""    , "0000.000",  "00.000"},      // 11
-            { "MSG012", "CC",     "\r\r", "0000", "0000" , ""    , ""        ,  ""      },      // 12
-            { "MSG013", "CR",     "\r\r", "0000", "0000" , ""    , ""        ,  ""      },      // 13
-            { "MSG014", "CV",     "\r\r", "0000", "0000" , ""    , "0000.000",  "00.000"},      // 14
-            { "MSG015", "CP",     "\r\r", "0000", "0000" , ""    , "0000.000",  ""      },      // 15
-            { "MSG016", "",       "\r\r", "0000", "0000" , ""    , ""        ,  ""      },      // 16
-            { "MSG017", "",       "\r\r", "0000", "0000" , ""    , ""        ,  ""      },      // 17
-            { "MSG018", "",       "\r\r", "0000", "0000" , ""    , ""        ,  ""      },      // 18
-            { "MSG019", "",       "\r\r", "0000", "0000" , ""    , ""        ,  ""      },      // 19
-        };
-        /// <summary>
-        /// Left null here. It must be filled before any lookup, or the access throws
-        /// NullReferenceException.
-        /// </summary>
-        private string[,] s_ButtonMsg;
-        #endregion
 
         /// <summary>
         /// When disposing is false the call comes from the finalizer, so managed objects are left

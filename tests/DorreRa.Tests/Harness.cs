@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DorreRa.Tests
+{
+    /// <summary>
+    /// Runs MainForm in a scratch working folder, answers its message boxes and starts the
+    /// instrument stand-in on 127.0.0.1.
+    /// </summary>
+    public class Harness : IDisposable
+    {
+        public const int Port = 2268;
+        public readonly string Dir;
+        public MainForm Form;
+        public readonly List<string> Messages = new List<string>();
+        public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        readonly string home;
+        readonly System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer();
+        Process standin;
+
+        public Harness()
+        {
+            home = Directory.GetCurrentDirectory();
+            Dir = Path.Combine(Path.GetTempPath(), "dorrera-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(Dir, "Setting"));
+            Directory.SetCurrentDirectory(Dir);
+            boxes.Interval = 50;
+            boxes.Tick += delegate { AnswerBoxes(); };
+        }
+
+        public string Setting(string name) { return Path.Combine(Dir, "Setting", name); }
+
+        public MainForm Start()
+        {
+            boxes.Start();
+            Form = new MainForm();
+            Form.Show();
+            Application.DoEvents();
+            return Form;
+        }
+
+        // Message boxes are answered from the queue (OK when it is empty); their texts are kept.
+        void AnswerBoxes()
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            {
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                Messages.Add(text == null ? box.Text : (string)text.GetValue(box));
+                box.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+            }
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        public object Call(string name, params object[] args)
+        {
+            return typeof(MainForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic, null,
+                args.Select(a => a.GetType()).ToArray(), null).Invoke(Form, args);
+        }
+
+        // A click as the user makes it: the control's tab is shown first.
+        public void Click(string name)
+        {
+            Control c = Get<Control>(name);
+            for (Control p = c.Parent; p != null; p = p.Parent)
+            {
+                if (p is TabPage) { ((TabControl)p.Parent).SelectedTab = (TabPage)p; }
+            }
+            Application.DoEvents();
+            if (c is Button) { ((Button)c).PerformClick(); }
+            else { c.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty }); }
+            Application.DoEvents();
+        }
+
+        public void StartStandIn(string options = "")
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs"))) { dir = Path.GetDirectoryName(dir); }
+            standin = Process.Start(new ProcessStartInfo("python3",
+                "\"" + Path.Combine(dir, "stubs", "norratra_standin.py") + "\" --port " + Port + " " + options) { UseShellExecute = false });
+            for (int i = 0; i < 100; i++)
+            {
+                try { new TcpClient("127.0.0.1", Port).Close(); return; }
+                catch (SocketException) { Thread.Sleep(50); }
+            }
+            throw new Exception("stand-in did not start");
+        }
+
+        // OPEN over LAN to the stand-in
+        public void Connect()
+        {
+            Click("Conn_Inter_Lan_rd");
+            Get<NumericUpDown>("Conn_IpAddr_0_nud").Value = 127;
+            Get<NumericUpDown>("Conn_IpAddr_1_nud").Value = 0;
+            Get<NumericUpDown>("Conn_IpAddr_2_nud").Value = 0;
+            Get<NumericUpDown>("Conn_IpAddr_3_nud").Value = 1;
+            Click("Conn_Open_bt");
+        }
+
+        public void Dispose()
+        {
+            if (Form != null && !Form.IsDisposed) { Form.Close(); Form.Dispose(); }
+            boxes.Dispose();
+            if (standin != null && !standin.HasExited) { standin.Kill(); standin.WaitForExit(); }
+            Directory.SetCurrentDirectory(home);
+            try { Directory.Delete(Dir, true); } catch (IOException) { }
+        }
+    }
+}
