@@ -26,6 +26,7 @@ namespace DorreRa.Tests
         readonly string home;
         readonly System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer();
         Process standin;
+        TcpClient device;
 
         public Harness()
         {
@@ -38,6 +39,15 @@ namespace DorreRa.Tests
         }
 
         public string Setting(string name) { return Path.Combine(Dir, "Setting", name); }
+
+        public static readonly System.Text.Encoding Sjis = System.Text.Encoding.GetEncoding("shift_jis");
+
+        // A step CSV in this program's format: the conditions, then one "value,h,m,s,ms,load,ramp,trig,pause" a step
+        public static string StepCsv(string conditions, params string[] steps)
+        {
+            return "Format,NORRATRA_NormalSeq,1.01\n" + conditions + "\nNo,Value\n"
+                + string.Concat(steps.Select((s, i) => (i + 1) + "," + s + "\n"));
+        }
 
         public MainForm Start()
         {
@@ -98,6 +108,19 @@ namespace DorreRa.Tests
             throw new Exception("stand-in did not start");
         }
 
+        // A command straight to the stand-in, as a second client; queries return the reply.
+        public string Device(string command)
+        {
+            if (device == null) { device = new TcpClient("127.0.0.1", Port); }
+            NetworkStream stream = device.GetStream();
+            byte[] line = System.Text.Encoding.ASCII.GetBytes(command + "\n");
+            stream.Write(line, 0, line.Length);
+            if (command.IndexOf('?') < 0) { return null; }
+            string reply = "";
+            for (int b = stream.ReadByte(); b != '\n'; b = stream.ReadByte()) { reply += (char)b; }
+            return reply;
+        }
+
         // OPEN over LAN to the stand-in
         public void Connect()
         {
@@ -113,6 +136,7 @@ namespace DorreRa.Tests
         {
             if (Form != null && !Form.IsDisposed) { Form.Close(); Form.Dispose(); }
             boxes.Dispose();
+            if (device != null) { device.Close(); }
             if (standin != null && !standin.HasExited) { standin.Kill(); standin.WaitForExit(); }
             Directory.SetCurrentDirectory(home);
             try { Directory.Delete(Dir, true); } catch (IOException) { }

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,13 +6,11 @@ namespace DorreRa.Tests
 {
     public class StartTests : Harness
     {
-        static readonly Encoding Sjis = Encoding.GetEncoding("shift_jis");
-
         [Fact]
         public void Start_RestoresSettingsAndStepData_AndSavesThemOnClose()
         {
             File.WriteAllText(Setting("Norratra_boot.stg"), "TFN\tmine.csv\nCUM\t8\nCUP\t2\nCLS\t1\nCAA\t10\nCTL\t10.1.2.3          LAN      NORRATRA-175A       SN1\n", Sjis);
-            File.WriteAllText(Setting("Norratra_edat.stg"), "Format,NORRATRA_NormalSeq,1.01\nMemo,ABC\nMode,CV\nLoop,5\nChain,2\nLast load,-1\nNo,Value\n1,1.5,0,0,1,0,ON,OFF,OFF,OFF\n2,2.5,0,1,0,0,OFF,OFF,ON,OFF\n", Sjis);
+            File.WriteAllText(Setting("Norratra_edat.stg"), StepCsv("Memo,ABC\nMode,CV\nLoop,5\nChain,2\nLast load,-1", "1.5,0,0,1,0,ON,OFF,OFF,OFF", "2.5,0,1,0,0,OFF,OFF,ON,OFF"), Sjis);
             Start();
 
             Assert.Equal("mine.csv", Get<TextBox>("Top_FileName_txt").Text);
