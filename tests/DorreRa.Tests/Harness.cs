@@ -90,8 +90,15 @@ namespace DorreRa.Tests
             }
             Application.DoEvents();
             if (c is Button) { ((Button)c).PerformClick(); }
-            else { c.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty }); }
+            else { Raise(name, "OnClick", EventArgs.Empty); }
             Application.DoEvents();
+        }
+
+        // Raises a control's event as the user's action would, e.g. Raise("x_txt", "OnKeyUp", keys)
+        public void Raise(string name, string on, EventArgs e)
+        {
+            Control c = Get<Control>(name);
+            c.GetType().GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
         }
 
         public void StartStandIn(string options = "")
