@@ -426,14 +426,14 @@ namespace DorreRa
 			Edit_RemainMemory_lbl.Text = (1000 - total).ToString();
 		}
 		/// <summary>
-		/// 全メモリーの編集サイズ(全メモリー保存形式はファイルから、それ以外はグリッドから)
+		/// 全メモリーの編集サイズ(編集中のメモリーはグリッドから、ほかは全メモリー保存形式の時ファイルから)
 		/// </summary>
 		private void Set_EditStepSizeAllUpdate(bool all)
 		{
 			int sel = Get_SelectMemory() + 1;
 			for (int mem = 1; mem <= G_YVALUE_MAX; mem++)
 			{
-				int count = all ? Get_EditStepSize(SetupInitFileName(2, mem)) : (mem == sel) ? Get_Edit_StepList_MaxRow() : 0;
+				int count = (mem == sel) ? Get_Edit_StepList_MaxRow() : all ? Get_EditStepSize(SetupInitFileName(2, mem)) : 0;
 				Set_StepSizeData((int)DATTABLE_COUNT_SIZE.WRITE, mem, count);
 			}
 		}
@@ -680,6 +680,8 @@ namespace DorreRa
 		private void Edit_StepList_dgv_UserAddedRow(object sender, DataGridViewRowEventArgs e)
 		{
 			int row = Get_Edit_StepList_MaxRow() - 1;
+			// Mono raises this as soon as the current cell enters the new row, before a row is added.
+			if (row < SelectDataGridViewRow(Edit_StepList_dgv)) { return; }
 			Edit_StepList_dgv.Rows[row].HeaderCell.Value = (row + 1).ToString();
 			Set_StepList_NoneData(SelectDataGridViewCol(Edit_StepList_dgv), row);
 		}

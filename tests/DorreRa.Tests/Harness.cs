@@ -23,8 +23,10 @@ namespace DorreRa.Tests
         public MainForm Form;
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        public readonly Queue<string> Paths = new Queue<string>();
         readonly string home;
         readonly System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer();
+        readonly List<Exception> errors = new List<Exception>();
         Process standin;
         TcpClient device;
 
@@ -36,7 +38,11 @@ namespace DorreRa.Tests
             Directory.SetCurrentDirectory(Dir);
             boxes.Interval = 50;
             boxes.Tick += delegate { AnswerBoxes(); };
+            Application.ThreadException += KeepError;
         }
+
+        // An exception that a form's event raises fails the test.
+        void KeepError(object sender, ThreadExceptionEventArgs e) { errors.Add(e.Exception); }
 
         public string Setting(string name) { return Path.Combine(Dir, "Setting", name); }
 
@@ -58,21 +64,43 @@ namespace DorreRa.Tests
             return Form;
         }
 
-        // Message boxes are answered from the queue (OK when it is empty); their texts are kept.
+        // Message boxes are answered from Answers (OK when it is empty), their texts kept; file and
+        // folder dialogs are given the next of Paths (cancelled when it is empty).
         void AnswerBoxes()
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
             {
-                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                Messages.Add(text == null ? box.Text : (string)text.GetValue(box));
+                Messages.Add((string)Field(box, "msgbox_text"));
                 box.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+            }
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && f.Visible).ToList())
+            {
+                object owner = Field(dialog, "owner");
+                if (Paths.Count == 0) { dialog.Close(); }
+                else if (owner is FolderBrowserDialog)
+                {
+                    ((FolderBrowserDialog)owner).SelectedPath = Paths.Dequeue();
+                    dialog.DialogResult = DialogResult.OK;
+                }
+                else
+                {
+                    ((ComboBox)Field(owner, "fileNameComboBox")).Text = Paths.Dequeue();
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });
+                }
             }
         }
 
-        public T Get<T>(string name)
+        static object Field(object o, string name)
         {
-            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (f != null) { return f.GetValue(o); }
+            }
+            return null;
         }
+
+        public T Get<T>(string name) { return (T)Field(Form, name); }
 
         public object Call(string name, params object[] args)
         {
@@ -145,8 +173,10 @@ namespace DorreRa.Tests
             boxes.Dispose();
             if (device != null) { device.Close(); }
             if (standin != null && !standin.HasExited) { standin.Kill(); standin.WaitForExit(); }
+            Application.ThreadException -= KeepError;
             Directory.SetCurrentDirectory(home);
             try { Directory.Delete(Dir, true); } catch (IOException) { }
+            if (errors.Count > 0) { throw errors[0]; }
         }
     }
 }
