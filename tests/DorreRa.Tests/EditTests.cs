@@ -190,6 +190,40 @@ namespace DorreRa.Tests
             Assert.Equal("抵抗 [Ω]", Get<Label>("Pre_Ver_Val_lbl").Text);
         }
 
+        bool Typed(string box, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            Raise(box, "OnKeyPress", e);
+            return !e.Handled;
+        }
+
+        [Fact]
+        public void Inputs_KeepOnlyWhatTheFileCanHold_AndShowBadValuesInTheErrorColour()
+        {
+            StartWith("1,0,0,1,0,ON,OFF,OFF,OFF");
+            Assert.True(Typed("Edit_Func_Memo_txt", 'A'));
+            Assert.True(Typed("Edit_Func_Memo_txt", '_'));
+            Assert.False(Typed("Edit_Func_Memo_txt", 'a'));
+            Assert.False(Typed("Edit_Func_Memo_txt", ','));
+            Assert.False(Typed("Edit_Fill_StartV_txt", '-'));
+            Assert.True(Typed("Edit_Fill_StepV_txt", '-'));
+            Get<TextBox>("Edit_Func_Last_txt").Text = "1";
+            Assert.True(Typed("Edit_Func_Last_txt", '.'));
+            Get<TextBox>("Edit_Func_Last_txt").Text = "1.5";
+            Assert.False(Typed("Edit_Func_Last_txt", '.'));
+
+            TextBox start = Get<TextBox>("Edit_Fill_StartV_txt"), step = Get<TextBox>("Edit_Fill_StepV_txt");
+            Color error = Get<Label>("ErrorColor_lbl").BackColor;
+            start.Text = "40";
+            Assert.Equal(error, start.BackColor);
+            start.Text = "36";
+            Assert.NotEqual(error, start.BackColor);
+            step.Text = "-36";
+            Assert.NotEqual(error, step.BackColor);
+            step.Text = "x";
+            Assert.Equal(error, step.BackColor);
+        }
+
         static string Pixels(Bitmap b, int x0, int y0, int x1, int y1)
         {
             var sb = new System.Text.StringBuilder();
