@@ -80,16 +80,12 @@ namespace DorreRa.Tests
         {
             StartStandIn();
             Start();
-            Click("Conn_Inter_Lan_rd");
-            Get<NumericUpDown>("Conn_IpAddr_0_nud").Value = 127;
-            Get<NumericUpDown>("Conn_IpAddr_1_nud").Value = 0;
-            Get<NumericUpDown>("Conn_IpAddr_2_nud").Value = 0;
-            Get<NumericUpDown>("Conn_IpAddr_3_nud").Value = 1;
+            Loopback(1);
             Click("Conn_AddrList_bt");
             Click("Conn_AddrList_bt");
             ListBox list = Get<ListBox>("Conn_Tbl_lst");
             Assert.Equal("127.0.0.1", ((string)Assert.Single(list.Items)).Substring(0, 15).Trim());
-            Get<NumericUpDown>("Conn_IpAddr_3_nud").Value = 2;   // nothing listens there
+            Loopback(2);   // nothing listens there
             list.SelectedIndex = 0;
             Assert.True(Get<Button>("Conn_TblDeletel_bt").Enabled);
             Click("Conn_Open_bt");

@@ -10,8 +10,6 @@ namespace DorreRa.Tests
     {
         const string Steps = "Memo,SEQ1\nMode,CC\nLoop,3\nChain,0\nLast load,-1";
 
-        void Press(string button) { Click(button); }
-
         // the newest line of the reply list, its padding folded
         string Last(ListBox list) { return Regex.Replace((string)list.Items[list.Items.Count - 1], " +", " "); }
 
@@ -22,72 +20,72 @@ namespace DorreRa.Tests
             Start();
             Connect();
             ListBox replies = Get<ListBox>("Cont_Message_lst");
-            Press("Cont_LdMode_CC_bt");
+            Click("Cont_LdMode_CC_bt");
             Assert.Equal(":MODE CC ->", Last(replies));
-            Press("Cont_Vrng_L_bt");
-            Press("Cont_Crng_M_bt");
+            Click("Cont_Vrng_L_bt");
+            Click("Cont_Crng_M_bt");
             Get<RadioButton>("Cont_LdSet_CC_rd").Checked = true;
             Get<TextBox>("Cont_LdSet_Val_txt").Text = "2";
-            Press("Cont_LdSet_Val_bt");
+            Click("Cont_LdSet_Val_bt");
             Get<CheckBox>("Cont_LdSet_B_chk").Checked = true;
             Get<TextBox>("Cont_LdSet_Val_txt").Text = "3";
-            Press("Cont_LdSet_Val_bt");
+            Click("Cont_LdSet_Val_bt");
             Assert.Equal(":CURRent:VB 3 ->", Last(replies));
-            Press("Cont_LdSet_B_bt");
-            Press("Cont_LdInput_On_bt");
-            Press("Cont_MeasCurr_bt");
+            Click("Cont_LdSet_B_bt");
+            Click("Cont_LdInput_On_bt");
+            Click("Cont_MeasCurr_bt");
             Assert.EndsWith("<- 3.0000", Last(replies));
-            Press("Cont_MeasVolt_bt");
+            Click("Cont_MeasVolt_bt");
             Assert.EndsWith("<- 11.7000", Last(replies));
-            Press("Cont_MeasWatt_bt");
+            Click("Cont_MeasWatt_bt");
             Assert.EndsWith("<- 35.1000", Last(replies));
-            Press("Cont_LdSet_A_bt");
-            Press("Cont_MeasCurr_bt");
+            Click("Cont_LdSet_A_bt");
+            Click("Cont_MeasCurr_bt");
             Assert.EndsWith("<- 2.0000", Last(replies));
-            Press("Cont_LdMode_CR_bt");
+            Click("Cont_LdMode_CR_bt");
             Get<RadioButton>("Cont_LdSet_CR_rd").Checked = true;
             Get<CheckBox>("Cont_LdSet_Open_chk").Checked = true;
-            Press("Cont_LdSet_Val_bt");
+            Click("Cont_LdSet_Val_bt");
             Assert.Equal(":RESistance:VB 9.9e37 ->", Last(replies));
-            Press("Cont_LdSet_B_bt");
-            Press("Cont_MeasCurr_bt");
+            Click("Cont_LdSet_B_bt");
+            Click("Cont_MeasCurr_bt");
             Assert.EndsWith("<- 0.0000", Last(replies));
-            Press("Cont_LdInput_Off_bt");
+            Click("Cont_LdInput_Off_bt");
 
             Get<NumericUpDown>("Cont_NseqStart_nud").Value = 2;
-            Press("Cont_NseqStart_bt");
+            Click("Cont_NseqStart_bt");
             Get<NumericUpDown>("Cont_NseqNumber_nud").Value = 3;
-            Press("Cont_NseqNumber_bt");
+            Click("Cont_NseqNumber_bt");
             Get<ComboBox>("Cont_CommSend_cmb").Text = ":NSEQ:NUMB?";
-            Press("Cont_CommSend_bt");
+            Click("Cont_CommSend_bt");
             Assert.EndsWith("<- NUMBER:3", Last(replies));
-            Press("Cont_NseqMode_bt");
-            Press("Cont_LdInput_On_bt");
-            Press("Cont_NseqStat_Pause_bt");
-            Press("Cont_NseqState_bt");
+            Click("Cont_NseqMode_bt");
+            Click("Cont_LdInput_On_bt");
+            Click("Cont_NseqStat_Pause_bt");
+            Click("Cont_NseqState_bt");
             Assert.EndsWith("<- STATE:PAUSE,NUMBER:2,STEP:1", Last(replies));
-            Press("Cont_NseqStat_Continue_bt");
-            Press("Cont_NseqState_bt");
+            Click("Cont_NseqStat_Continue_bt");
+            Click("Cont_NseqState_bt");
             Assert.EndsWith("<- STATE:RUN,NUMBER:2,STEP:1", Last(replies));
-            Press("Cont_NseqStat_Next_bt");
-            Press("Cont_LoadMode_bt");
+            Click("Cont_NseqStat_Next_bt");
+            Click("Cont_LoadMode_bt");
 
-            Press("Cont_Error_bt");
+            Click("Cont_Error_bt");
             Assert.EndsWith("<- 0,\"No error\"", Last(replies));
             Get<ComboBox>("Cont_CommSend_cmb").Text = ":FOO 1";
-            Press("Cont_CommSend_bt");
-            Press("Cont_Error_bt");
+            Click("Cont_CommSend_bt");
+            Click("Cont_Error_bt");
             Assert.EndsWith("<- -113,\"Undefined header\"", Last(replies));
             Get<ComboBox>("Cont_CommSend_cmb").Text = "*ESR?";
-            Press("Cont_CommSend_bt");
+            Click("Cont_CommSend_bt");
             Assert.EndsWith("<- 32", Last(replies));
-            Press("Cont_Cls_bt");
+            Click("Cont_Cls_bt");
             Get<ComboBox>("Cont_CommSend_cmb").Text = "*ESR?";
-            Press("Cont_CommSend_bt");
+            Click("Cont_CommSend_bt");
             Assert.EndsWith("<- 0", Last(replies));
             ComboBox history = Get<ComboBox>("Cont_CommSend_cmb");
             Assert.Equal(new[] { "*ESR?", "*CLS", ":SYSTem:ERRor?", ":FOO 1" }, history.Items.Cast<string>().Take(4));
-            Press("Cont_DeleteResult_bt");
+            Click("Cont_DeleteResult_bt");
             Assert.Empty(replies.Items);
         }
 

@@ -156,14 +156,20 @@ namespace DorreRa.Tests
             return reply;
         }
 
-        // OPEN over LAN to the stand-in
-        public void Connect()
+        // LAN with the address boxes at 127.0.0.<last>
+        public void Loopback(int last)
         {
             Click("Conn_Inter_Lan_rd");
             Get<NumericUpDown>("Conn_IpAddr_0_nud").Value = 127;
             Get<NumericUpDown>("Conn_IpAddr_1_nud").Value = 0;
             Get<NumericUpDown>("Conn_IpAddr_2_nud").Value = 0;
-            Get<NumericUpDown>("Conn_IpAddr_3_nud").Value = 1;
+            Get<NumericUpDown>("Conn_IpAddr_3_nud").Value = last;
+        }
+
+        // OPEN over LAN to the stand-in
+        public void Connect()
+        {
+            Loopback(1);
             Click("Conn_Open_bt");
         }
 
