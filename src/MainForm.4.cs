@@ -672,7 +672,6 @@ namespace DorreRa
             }
             Enable_Conn_Function();
         }
-    
 
         private void Conn_Language_cmb_SelectedIndexChanged(object sender, EventArgs e)
         {
