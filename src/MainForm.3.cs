@@ -370,9 +370,9 @@ namespace DorreRa
 
             // Row heights must be set on the template before rows are added, since already-added
             // rows keep the height they were created with.
-            Conn_Edit_Rated_dgv.RowTemplate.Height = 15;
-            Edit_StepList_dgv.RowTemplate.Height = 15;
-            Edit_MaxInput_dgv.RowTemplate.Height = 15;
+            Conn_Edit_Rated_dgv.RowTemplate.Height = 19;
+            Edit_StepList_dgv.RowTemplate.Height = 18;
+            Edit_MaxInput_dgv.RowTemplate.Height = 19;
             Edit_MemoryInfo_dgv.RowTemplate.Height = 22;
 
             // Clears the grids so the fixed rows added below are the only rows, which the

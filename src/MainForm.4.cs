@@ -749,6 +749,8 @@ namespace DorreRa
             {
                 Edit_NorratraAcc_StepSizeSet(mem);
             }
+            // 選択メモリーに戻す(NorratraAcc_MemoryWork と同じ)
+            Send_Command2wait(":NSEQ:NUMB " + (Get_SelectMemory() + 1).ToString(), G_YVALUE_MAX);
             return true;
         }
         // シリアルポートの検索

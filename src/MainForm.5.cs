@@ -28,8 +28,8 @@ namespace DorreRa
 					SelectRow[row] = Edit_StepList_dgv.Rows[row].Selected;
 				}
 				// Rows are removed from the bottom up so that removing one row does not shift the
-				// indexes of the selected rows still waiting to be removed.
-				for (int row = MaxRow - 1; 0 <= row; row--)
+				// indexes of the selected rows still waiting to be removed; the new-row line is never removed.
+				for (int row = Get_Edit_StepList_MaxRow() - 1; 0 <= row; row--)
 				{
 					if (SelectRow[row])
 					{
@@ -45,7 +45,7 @@ namespace DorreRa
 				int row = SelectDataGridViewRow(Edit_StepList_dgv);
 				// The new-row placeholder at the bottom of the grid is never removed; its index
 				// equals the MaxRow value.
-				if (row < Get_Edit_StepList_MaxRow())
+				if (0 <= row && row < Get_Edit_StepList_MaxRow())
 				{
 					Edit_StepList_dgv.Rows.RemoveAt(row);
 					SetNo_StepList_dgv();
@@ -91,6 +91,7 @@ namespace DorreRa
 			decimal.TryParse(Edit_Fill_StepV_txt.Text, out step);
 			int sel_c = SelectDataGridViewCol(Edit_StepList_dgv);
 			int sel_r = SelectDataGridViewRow(Edit_StepList_dgv);
+			if (sel_r < 0) { sel_c = 0; sel_r = 0; }	/* 選択なしは先頭行から */
 			/* セルを更新する */
 			int row = sel_r;
 			int lop = (int)Edit_Fill_Repet_nud.Value;
@@ -270,7 +271,9 @@ namespace DorreRa
 		{
 			// The button being left reports the change; by then the new one is already checked.
 			if (s_BootInit || ((RadioButton)sender).Checked || !Top_SaveAll_chk.Checked) { return; }
-			Save_EditStepDataFile(SetupInitFileName(2, Array.IndexOf(s_Edit_SelMem_rd, sender) + 1));
+			int left = Array.IndexOf(s_Edit_SelMem_rd, sender) + 1;
+			Save_EditStepDataFile(SetupInitFileName(2, left));
+			Set_StepSizeData((int)DATTABLE_COUNT_SIZE.WRITE, left, Get_Edit_StepList_MaxRow());
 			Load_EditStepFile(true, SetupInitFileName(2, Get_SelectMemory() + 1));
 		}
 		private void Edit_Func_ModeChanged(object sender, EventArgs e)
@@ -309,7 +312,13 @@ namespace DorreRa
 		/// </summary>
 		private void Edit_Func_Last_txt_TextChanged(object sender, EventArgs e)
 		{
-			if (s_BootInit) { return; }
+			if (!s_BootInit) { Set_Edit_FuncCrLast(); }
+		}
+		/// <summary>
+		/// 終了時の負荷設定 Ω値とOPENを mS値に合わせる
+		/// </summary>
+		private void Set_Edit_FuncCrLast()
+		{
 			string cr = Edit_Convert_mS2Cr(Edit_Func_Last_txt.Text);
 			Edit_Func_CrLast_txt.TextChanged -= Edit_Func_CrLast_txt_TextChanged;
 			Edit_Func_CrLast_txt.Text = (cr == "OPEN") ? CR_OPEN_VALUE : cr;
@@ -423,7 +432,11 @@ namespace DorreRa
 				total += Get_DataGridViewInt(i, row, Edit_MemoryInfo_dgv);
 			}
 			Edit_MemoryInfo_dgv[11, row].Value = total.ToString();
-			Edit_RemainMemory_lbl.Text = (1000 - total).ToString();
+			/* 書込み後の残り(Edit_NorratraAcc_Write_bt_Click と同じ数え方) */
+			int rd = (int)DATTABLE_COUNT_SIZE.READ, wr = (int)DATTABLE_COUNT_SIZE.WRITE, sel = Get_SelectMemory() + 1;
+			int used = Top_SaveAll_chk.Checked ? Get_DataGridViewInt(11, wr, Edit_MemoryInfo_dgv)
+				: Get_DataGridViewInt(11, rd, Edit_MemoryInfo_dgv) - Get_DataGridViewInt(sel, rd, Edit_MemoryInfo_dgv) + Get_DataGridViewInt(sel, wr, Edit_MemoryInfo_dgv);
+			Edit_RemainMemory_lbl.Text = (1000 - used).ToString();
 		}
 		/// <summary>
 		/// 全メモリーの編集サイズ(編集中のメモリーはグリッドから、ほかは全メモリー保存形式の時ファイルから)
@@ -532,9 +545,8 @@ namespace DorreRa
 				{
 					ebuf += s_MsgData[col + 7, s_LanguageSet] + "\r\n";
 				}
-				// When the mode index is 2, the second flag column triggers a skip of the third,
-				// so column 7 is never checked in that mode.
-				if (sel == 2 && col == 1) { col++; }
+				// CV (mode index 2) sends no Ramp, so column 6 is not checked in that mode.
+				if (sel == 2 && col == 0) { col++; }
 			}
 			if (0 < ebuf.Length)
 			{
@@ -679,9 +691,8 @@ namespace DorreRa
 		/// <param name="e"></param>
 		private void Edit_StepList_dgv_UserAddedRow(object sender, DataGridViewRowEventArgs e)
 		{
-			int row = Get_Edit_StepList_MaxRow() - 1;
-			// Mono raises this as soon as the current cell enters the new row, before a row is added.
-			if (row < SelectDataGridViewRow(Edit_StepList_dgv)) { return; }
+			// The row being typed into: Mono raises this as soon as the current cell enters the new row.
+			int row = SelectDataGridViewRow(Edit_StepList_dgv);
 			Edit_StepList_dgv.Rows[row].HeaderCell.Value = (row + 1).ToString();
 			Set_StepList_NoneData(SelectDataGridViewCol(Edit_StepList_dgv), row);
 		}
@@ -1188,7 +1199,7 @@ namespace DorreRa
 				yp = 5;
 				for (decimal y = 0.1M; y < G_X_DATA_WITHE * 80.5M; y += G_X_DATA_WITHE * 0.1M)
 				{
-					buf = Get_TimeStr((ulong)sI);
+					buf = Get_TimeMillStr(sI);
 					GraphStringSet((int)(xs + y) - buf.Length * 3, (int)(ye + yp), 1, 0, 9, buf);
 					sI -= I_diff;
 				}
@@ -1273,9 +1284,6 @@ namespace DorreRa
 							vad = Get_TimeStr2Dec(Pre_Hori_T0_lbl.Text);
 							sub = Get_TimeStr2Dec(Pre_Hori_T100_lbl.Text);
 						}
-						// Times are truncated to whole units before comparison.
-						vad = vad - (vad % 1.0M);
-						sub = sub - (sub % 1.0M);
 						if (sub < vad) { x_change = true; }
 					}
 				}

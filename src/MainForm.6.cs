@@ -192,6 +192,9 @@ namespace DorreRa
 				{
 					return;
 				}
+				// An unreadable time range draws nothing either.
+				decimal tsp = 0, tdf = 0;
+				if (Pre_Hori_Time_rd.Checked && !Get_GraphAxisData(1, ref tsp, ref tdf)) { return; }
 			}
 
 			// Show CR priority check
@@ -234,9 +237,7 @@ namespace DorreRa
 			Pre_Ver_100_lbl.Text = ymax.ToString();
 			Pre_Hori_S100_lbl.Text = maxRow.ToString();
 			Pre_Ttime_Shed_lbl.Text = sedt.ToString();
-			// The cast drops fractions of a second for the h:m:s label; the label below keeps
-			// them.
-			Pre_Hori_T100_lbl.Text = Get_TimeStr((UInt64)sedt);
+			Pre_Hori_T100_lbl.Text = Get_TimeMillStr(sedt);
 			Pre_Ttime_Tdat_lbl.Text = Get_TimeMillStr(sedt);
 			
 			Clear_GraphPreview();
@@ -456,6 +457,7 @@ namespace DorreRa
 				temp = Get_DataGridViewStr(col, i, Edit_StepList_dgv).ToUpper();
 				if (temp == "ON") { temp = "1"; }
 				if (temp == "OFF") { temp = "0"; }
+				if (temp == "OPEN") { temp = CR_OPEN_VALUE; }
 
 				if (decimal.TryParse(temp, out cntl)) { nowY = cntl; }
 

@@ -60,6 +60,7 @@ namespace DorreRa
 			}
 			Edit_Func_Last_chk.Checked = (Get_StrAfterColon(strBuff[6 + detect]).ToUpper() == "ON") ? true : false;
 			Edit_Func_Last_txt.Text = Get_StrAfterColon(strBuff[7 + detect]);
+			Set_Edit_FuncCrLast();
 			Edit_Func_Chain_cmb.Text = Get_StrAfterColon(strBuff[8 + detect]).ToUpper();
 
 			// ステップ取得
