@@ -127,6 +127,29 @@ namespace DorreRa.Tests
         }
 
         [Fact]
+        public void Read_TakesTheInstrumentsLastLoad_AndItsOhmForm()
+        {
+            File.WriteAllText(Setting("Norratra_edat.stg"), StepCsv("Mode,CR\nLast load,5\nCR Priority,1", "10,0,0,1,0,ON,OFF,OFF,OFF"), Sjis);
+            StartStandIn();
+            Device(":NSEQ 1,1,\"\",CR,IHVH,1,ON,20,OFF");
+            Device(":NSEQ:EDIT 1,1,10,0,0,1,0,ON,OFF,OFF,OFF");
+            Start();
+            Connect();
+            Click("Edit_NorratraAcc_Read_bt");
+            Assert.Equal("20", Get<TextBox>("Edit_Func_Last_txt").Text);
+            Assert.Equal("50", Get<TextBox>("Edit_Func_CrLast_txt").Text);
+        }
+
+        [Fact]
+        public void Open_LeavesTheUnitOnTheSelectedMemory()
+        {
+            StartStandIn();
+            Start();
+            Connect();
+            Assert.Equal("NUMBER:1", Device(":NSEQ:NUMB?"));
+        }
+
+        [Fact]
         public void Memory_WriteRefusedWhileInputIsOn_OrPastTheStepLimit()
         {
             File.WriteAllText(Setting("Norratra_edat.stg"), StepCsv(Steps, "1.5,0,0,1,0,ON,OFF,OFF,OFF", "2.5,0,1,0,0,OFF,OFF,ON,OFF"), Sjis);

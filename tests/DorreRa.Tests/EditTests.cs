@@ -110,6 +110,73 @@ namespace DorreRa.Tests
             Assert.Equal("0", info[1, 2].Value);
         }
 
+        // a value typed into a cell, as the user types it
+        void Type(int col, int row, string text)
+        {
+            Steps.CurrentCell = Steps[col, row];
+            Steps.BeginEdit(true);
+            Steps.EditingControl.Text = text;
+            Steps.EndEdit();
+        }
+
+        [Fact]
+        public void StepList_AValueTypedIntoTheNewLine_GetsTheOtherCellsDefaults()
+        {
+            StartWith("1,0,0,1,0,ON,OFF,OFF,OFF");
+            Type(0, 1, "5");
+            Assert.Equal(new[] { "1", "5" }, Column(0));
+            Assert.Equal(new[] { "1", "0" }, Column(3));
+            Assert.Equal(new[] { "ON", "OFF" }, Column(5));
+            Assert.Equal("OPEN", Steps[9, 1].Value);
+        }
+
+        [Fact]
+        public void StepList_DeleteAndFillWithNoCurrentRow_DeleteNothingAndFillFromTheTop()
+        {
+            StartWith("1,0,0,1,0,ON,OFF,OFF,OFF");
+            Click("Edit_Row_AllDelete_bt");
+            Steps.CurrentCell = null;
+            Click("Edit_Row_Delete_bt");
+            Get<CheckBox>("Edit_Fill_AddRow_chk").Checked = true;
+            Click("Edit_Fill_Execut_bt");
+            Assert.Equal(new[] { "0", "0" }, Column(0));
+        }
+
+        [Fact]
+        public void StepList_MultiSelectDelete_WithTheNewLinePicked()
+        {
+            StartWith("1,0,0,1,0,ON,OFF,OFF,OFF", "2,0,0,2,0,ON,OFF,OFF,OFF");
+            Get<CheckBox>("Edit_MultSelect_chk").Checked = true;
+            Steps.Rows[0].Selected = true;
+            Steps.Rows[2].Selected = true;
+            Click("Edit_Row_Delete_bt");
+            Assert.Equal(new[] { "2" }, Column(0));
+        }
+
+        [Fact]
+        public void MemoryInfo_TheMemoryLeftKeepsItsEditSize()
+        {
+            StartWith("1,0,0,1,0,ON,OFF,OFF,OFF");
+            Answers.Enqueue(DialogResult.No);
+            Click("Top_SaveAll_chk");
+            Get<RadioButton>("Edit_SelMem_07_rd").Checked = true;
+            Type(0, 0, "2");
+            Get<RadioButton>("Edit_SelMem_01_rd").Checked = true;
+            Assert.Equal("1", Get<DataGridView>("Edit_MemoryInfo_dgv")[7, 2].Value);
+            Assert.Equal("998", Get<Label>("Edit_RemainMemory_lbl").Text);
+        }
+
+        [Fact]
+        public void RemainMemory_CountsTheInstrumentsOtherMemoriesAndThisEdit()
+        {
+            StartStandIn();
+            Device(":NSEQ:NUMB 2");
+            for (int n = 1; n <= 3; n++) { Device(":NSEQ:EDIT " + n + ",3,1,0,0,1,0,ON,OFF,OFF,OFF"); }
+            StartWith("1,0,0,1,0,ON,OFF,OFF,OFF", "2,0,0,2,0,ON,OFF,OFF,OFF");
+            Connect();
+            Assert.Equal("995", Get<Label>("Edit_RemainMemory_lbl").Text);
+        }
+
         [Fact]
         public void Fill_SetsValuesTimesAndSwitches_AddingRows()
         {
@@ -188,6 +255,60 @@ namespace DorreRa.Tests
             Get<CheckBox>("Pre_CrPriority_chk").Checked = true;
             Click("Pre_Update_bt");
             Assert.Equal("抵抗 [Ω]", Get<Label>("Pre_Ver_Val_lbl").Text);
+        }
+
+        [Fact]
+        public void DataCheck_InCvMode_SkipsRampNotTrig()
+        {
+            StartWith("1,0,0,1,0,ON,OFF,OFF,OFF");
+            Get<ComboBox>("Edit_Func_Mode_cmb").SelectedIndex = 2;
+            Steps[6, 0].Value = "";
+            Click("Edit_DataCheck_bt");
+            Assert.Equal("", Get<TextBox>("Check_ErrorMsg_txt").Text);
+            Steps[7, 0].Value = "";
+            Click("Edit_DataCheck_bt");
+            Assert.Contains(Get<string[,]>("s_MsgData")[9, 0], Get<TextBox>("Check_ErrorMsg_txt").Text);
+        }
+
+        [Fact]
+        public void Preview_OhmPriority_DrawsAnOpenStepAsOpen()
+        {
+            StartWith("10,0,0,1,0,ON,OFF,OFF,OFF", "10,0,0,1,0,ON,OFF,OFF,OFF", "20,0,0,1,0,ON,OFF,OFF,OFF");
+            Get<ComboBox>("Edit_Func_Mode_cmb").SelectedIndex = 1;
+            Get<CheckBox>("Pre_CrPriority_chk").Checked = true;
+            Click("Pre_Update_bt");
+            Bitmap graph = (Bitmap)Get<PictureBox>("Pre_GraphBmp_pbx").Image;
+            string at100 = Pixels(graph, 120, 0, 900, 240);
+            Steps[9, 1].Value = "OPEN";
+            Click("Pre_Update_bt");
+            Assert.NotEqual(at100, Pixels(graph, 120, 0, 900, 240));
+        }
+
+        [Fact]
+        public void Preview_TimeAxisLabelsSpanTheWholeTime()
+        {
+            StartWith("1,0,0,1,0,ON,OFF,OFF,OFF", "2,0,0,1,750,ON,OFF,OFF,OFF");
+            Get<RadioButton>("Pre_Hori_Time_rd").Checked = true;
+            Click("Pre_Update_bt");
+            Assert.Equal("0:0:2.75", Get<Label>("Pre_Hori_T100_lbl").Text);
+            Bitmap graph = (Bitmap)Get<PictureBox>("Pre_GraphBmp_pbx").Image;
+            string labels = Pixels(graph, 100, 370, 870, 400);
+            Steps[4, 1].Value = "0";
+            Click("Pre_Update_bt");
+            Assert.NotEqual(labels, Pixels(graph, 100, 370, 870, 400));
+        }
+
+        [Fact]
+        public void Preview_AnEmptySpecifiedTimeRange_DrawsNothing()
+        {
+            StartWith("30,0,0,1,0,ON,OFF,OFF,OFF", "20,0,0,1,0,ON,OFF,OFF,OFF", "10,0,0,1,0,ON,OFF,OFF,OFF");
+            Get<TabControl>("tabControl1").SelectedIndex = 2;
+            Get<TextBox>("Pre_Hori_Smin_txt").Text = "1";
+            Get<TextBox>("Pre_Hori_Smax_txt").Text = "3";
+            Get<RadioButton>("Pre_Hori_Time_rd").Checked = true;
+            Get<TextBox>("Pre_Hori_Tmax_txt").Text = "";
+            Get<RadioButton>("Pre_Hori_Spec_rd").Checked = true;
+            Click("Pre_Update_bt");
         }
 
         bool Typed(string box, char key)
