@@ -369,7 +369,8 @@ namespace DorreRa
             Conn_Parity_cmb.SelectedIndex = 0;
 
             // Row heights must be set on the template before rows are added, since already-added
-            // rows keep the height they were created with.
+            // rows keep the height they were created with. Mono draws no text in a row lower than
+            // a line of the cell's font.
             Conn_Edit_Rated_dgv.RowTemplate.Height = 19;
             Edit_StepList_dgv.RowTemplate.Height = 18;
             Edit_MaxInput_dgv.RowTemplate.Height = 19;
