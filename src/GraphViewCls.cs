@@ -138,9 +138,9 @@ namespace DorreRa
         #region ■■■■■ 【Function】Get_X_Position ■■■■■
         decimal Get_X_Position(decimal xd)
         {
-            // A zero data width makes this division throw, because X has no guard like the one Y
-            // has.
-            xd = ((xd - XsDat) / XwDat * XwPos) + XsPos;
+            // A data width within 1e-10 of zero, as Y has, puts every point at the X start.
+            if (-0.0000000001M < XwDat && XwDat < 0.0000000001M) xd = XsPos;
+            else xd = ((xd - XsDat) / XwDat * XwPos) + XsPos;
             XpNpass = false;
 
             if (XwPos < 0)
@@ -188,8 +188,9 @@ namespace DorreRa
         #region ■■■■■ 【Function】Get_Y_Position ■■■■■
         decimal Get_Y_Position(decimal yd)
         {
-            // A data width below 1e-10, negative included, puts every point at the Y start.
-            if (YwDat < 0.0000000001M) yd = YsPos;
+            // A data width within 1e-10 of zero puts every point at the Y start; a negative one
+            // inverts the axis.
+            if (-0.0000000001M < YwDat && YwDat < 0.0000000001M) yd = YsPos;
             else yd = ((yd - YsDat) / YwDat * YwPos) + YsPos;
             YpNpass = false;
 

@@ -40,7 +40,7 @@ namespace DorreRa
                     break;
                 case "NORRATRA-350":
                     decimal[] Max_curr2 = {
-                    (decimal)70f, (decimal)140f, (decimal)210f, (decimal)280f, (decimal)360f
+                    (decimal)70f, (decimal)140f, (decimal)210f, (decimal)280f, (decimal)350f
                     , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
                     max_curr = Max_curr2[grp_index];
                     break;
@@ -101,7 +101,7 @@ namespace DorreRa
                     break;
                 case "NORRATRA-350":
                     decimal[] Max_curr2 = {
-                    (decimal)73.5f, (decimal)147f, (decimal)220.5f, (decimal)294f, (decimal)378f
+                    (decimal)73.5f, (decimal)147f, (decimal)220.5f, (decimal)294f, (decimal)367.5f
                     , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
                     max_set_curr = Max_curr2[grp_index];
                     break;

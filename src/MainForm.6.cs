@@ -184,8 +184,9 @@ namespace DorreRa
 					snt = sne;
 					sne = cnt;
 				}
-				// The user's step range is 1-based and inclusive at both ends; sne is made an
-				// index of the last step. Less than two steps, or a negative start, draws nothing.
+				// The user's step range is 1-based and inclusive at both ends; snt and sne are made
+				// indexes of the first and last step. Less than two steps, or a negative start, draws nothing.
+				snt--;
 				sne--;
 
 				if (sne - snt < 1 || snt < 0)

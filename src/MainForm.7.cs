@@ -348,8 +348,8 @@ namespace DorreRa
 			Send_Command2wait(":NSEQ:EDIT:POIN 1", wt);											// ステップポインター設定
 			string msg = Query_IfData(":NSEQ:EDIT?").ToUpper();										// 1番目のSetting内容
 			string[] stepid = msg.Split(',');
-			// A reply with fewer than six fields makes this indexing throw.
-			if(0 > stepid[4].IndexOf("TRIG OUT:ON") || 0 > stepid[5].IndexOf("RAMP:OFF"))
+			// A reply with fewer than six fields fails the probe.
+			if(stepid.Length < 6 || 0 > stepid[4].IndexOf("TRIG OUT:ON") || 0 > stepid[5].IndexOf("RAMP:OFF"))
 			{
 				return false;
 			}
@@ -668,19 +668,19 @@ namespace DorreRa
 			{
 				return;
 			}
+			// Cleared first, so a send that fails here does not close again.
+			s_TcpState = false;
 			Send_SocketData("*CLS\n");															// エラー　ステータス クリア
 			Send_SocketData(":UTIL:REM 0\n");													// ローカル
 			System.Threading.Thread.Sleep(250);													// 250msec
-			// Stream and client are closed only while still connected; the fields are cleared in
-			// every case.
-			if(m_TcpClient != null && m_TcpClient.Connected == true)
+			// Stream and client are closed even when the connection has dropped.
+			if(m_TcpClient != null)
 			{
 				m_NetworkStream.Close();
 				m_TcpClient.Close();
 			}
 			m_NetworkStream = null;
 			m_TcpClient = null;
-			s_TcpState = false;
 		}
 		private bool Send_SocketData(string msg)												// ネットワーク送信設定
 		{

@@ -55,6 +55,7 @@ namespace DorreRa
                 strFormat1.FormatFlags = StringFormatFlags.DirectionVertical;
 
                 s_GraphBVcont.DrawString(msg, fontStyle, GraphColor(color), x, y, strFormat1);
+                strFormat1.Dispose();
                 fontStyle.Dispose();
 
                 return;
@@ -88,7 +89,8 @@ namespace DorreRa
                     // The text is measured on a 1x1 scratch bitmap so that the label bitmap can be
                     // sized before anything is drawn.
                     SizeF s = dummyg.MeasureString(msg, fontStyle);
-                    int sw = (int)s.Width;
+                    // At least one pixel wide, so an empty label still makes a bitmap.
+                    int sw = Math.Max(1, (int)s.Width);
                     int sh = (int)fontStyle.GetHeight(dummyg);
 
                     //文字ごとの大きさ

@@ -883,12 +883,13 @@ namespace DorreRa
 				}
 				sw.Close();
 			}
-			catch
+			catch (Exception e)
 			{
 				if (sw != null)
 				{
 					sw.Close();
 				}
+				Disp_ErrorMsg(0, e.Message);
 			}
 		}
 //===============================================================================================//

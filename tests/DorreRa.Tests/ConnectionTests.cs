@@ -47,6 +47,17 @@ namespace DorreRa.Tests
             Assert.True(Get<Button>("Conn_Open_bt").Enabled);
         }
 
+        [Fact]
+        public void Lan_CloseAfterTheUnitHasGone_StillCloses()
+        {
+            StartStandIn();
+            Start();
+            Connect();
+            StopStandIn();
+            Click("Conn_Close_bt");
+            Assert.True(Get<Button>("Conn_Open_bt").Enabled);
+        }
+
         [Theory]
         [InlineData("--model NORRATRA-9999", 1)]
         [InlineData("--slave --parallel 2", 2)]
@@ -126,6 +137,9 @@ namespace DorreRa.Tests
 
             model.Text = "NORRATRA-175";
             Assert.Equal("70", rated[2, 0].Value.ToString());
+            model.Text = "NORRATRA-350";
+            parallel.SelectedIndex = 4;
+            Assert.Equal("350", rated[2, 0].Value.ToString());
         }
     }
 }

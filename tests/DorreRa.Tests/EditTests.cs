@@ -311,6 +311,24 @@ namespace DorreRa.Tests
             Click("Pre_Update_bt");
         }
 
+        [Fact]
+        public void Preview_ASpecifiedStepRange_DrawsFromItsFirstStep()
+        {
+            StartWith("10,0,0,1,0,ON,OFF,OFF,OFF", "20,0,0,1,0,ON,OFF,OFF,OFF", "30,0,0,1,0,ON,OFF,OFF,OFF");
+            Get<TabControl>("tabControl1").SelectedIndex = 2;
+            Get<TextBox>("Pre_Ver_High_txt").Text = "40";
+            Get<RadioButton>("Pre_Ver_Spec_rd").Checked = true;
+            Get<TextBox>("Pre_Hori_Smin_txt").Text = "1";
+            Get<TextBox>("Pre_Hori_Smax_txt").Text = "2";
+            Get<RadioButton>("Pre_Hori_Spec_rd").Checked = true;
+            Click("Pre_Update_bt");
+            Bitmap graph = (Bitmap)Get<PictureBox>("Pre_GraphBmp_pbx").Image;
+            string drawn = Pixels(graph, 120, 0, 900, 240);
+            Steps[0, 0].Value = "5";
+            Click("Pre_Update_bt");
+            Assert.NotEqual(drawn, Pixels(graph, 120, 0, 900, 240));
+        }
+
         bool Typed(string box, char key)
         {
             var e = new KeyPressEventArgs(key);

@@ -114,6 +114,12 @@ namespace DorreRa.Tests
             Click("Top_FileSave_bt");
             Assert.Equal(new[] { "seq.bk01.csv", "seq.bk02.csv", "seq.csv" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
             Assert.Equal(File.ReadAllLines(Path.Combine(dir, "seq.bk01.csv")), File.ReadAllLines(Path.Combine(dir, "seq.bk02.csv")));
+            Messages.Clear();
+            using (new FileStream(Setting("Norratra_edat.stg"), FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                Form.Close();
+            }
+            Assert.Single(Messages);
         }
 
         [Fact]

@@ -143,6 +143,8 @@ namespace DorreRa.Tests
             throw new Exception("stand-in did not start");
         }
 
+        public void StopStandIn() { standin.Kill(); standin.WaitForExit(); }
+
         // A command straight to the stand-in, as a second client; queries return the reply.
         public string Device(string command)
         {
