@@ -277,11 +277,17 @@ namespace DorreRa.Tests
             Get<ComboBox>("Edit_Func_Mode_cmb").SelectedIndex = 1;
             Get<CheckBox>("Pre_CrPriority_chk").Checked = true;
             Click("Pre_Update_bt");
+            Assert.True(Redrawn(9, 1, "OPEN", 120, 0, 900, 240));
+        }
+
+        // Whether changing one step cell and pressing Update redraws this area of the preview graph
+        bool Redrawn(int col, int row, string value, int x0, int y0, int x1, int y1)
+        {
             Bitmap graph = (Bitmap)Get<PictureBox>("Pre_GraphBmp_pbx").Image;
-            string at100 = Pixels(graph, 120, 0, 900, 240);
-            Steps[9, 1].Value = "OPEN";
+            string before = Pixels(graph, x0, y0, x1, y1);
+            Steps[col, row].Value = value;
             Click("Pre_Update_bt");
-            Assert.NotEqual(at100, Pixels(graph, 120, 0, 900, 240));
+            return before != Pixels(graph, x0, y0, x1, y1);
         }
 
         [Fact]
@@ -291,11 +297,7 @@ namespace DorreRa.Tests
             Get<RadioButton>("Pre_Hori_Time_rd").Checked = true;
             Click("Pre_Update_bt");
             Assert.Equal("0:0:2.75", Get<Label>("Pre_Hori_T100_lbl").Text);
-            Bitmap graph = (Bitmap)Get<PictureBox>("Pre_GraphBmp_pbx").Image;
-            string labels = Pixels(graph, 100, 370, 870, 400);
-            Steps[4, 1].Value = "0";
-            Click("Pre_Update_bt");
-            Assert.NotEqual(labels, Pixels(graph, 100, 370, 870, 400));
+            Assert.True(Redrawn(4, 1, "0", 100, 370, 870, 400));
         }
 
         [Fact]
@@ -322,11 +324,7 @@ namespace DorreRa.Tests
             Get<TextBox>("Pre_Hori_Smax_txt").Text = "2";
             Get<RadioButton>("Pre_Hori_Spec_rd").Checked = true;
             Click("Pre_Update_bt");
-            Bitmap graph = (Bitmap)Get<PictureBox>("Pre_GraphBmp_pbx").Image;
-            string drawn = Pixels(graph, 120, 0, 900, 240);
-            Steps[0, 0].Value = "5";
-            Click("Pre_Update_bt");
-            Assert.NotEqual(drawn, Pixels(graph, 120, 0, 900, 240));
+            Assert.True(Redrawn(0, 0, "5", 120, 0, 900, 240));
         }
 
         bool Typed(string box, char key)

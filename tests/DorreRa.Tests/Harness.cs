@@ -180,7 +180,7 @@ namespace DorreRa.Tests
             if (Form != null && !Form.IsDisposed) { Form.Close(); Form.Dispose(); }
             boxes.Dispose();
             if (device != null) { device.Close(); }
-            if (standin != null && !standin.HasExited) { standin.Kill(); standin.WaitForExit(); }
+            if (standin != null && !standin.HasExited) { StopStandIn(); }
             Application.ThreadException -= KeepError;
             Directory.SetCurrentDirectory(home);
             try { Directory.Delete(Dir, true); } catch (IOException) { }
