@@ -5,8 +5,9 @@ A small TCP server, one command per line, LF-terminated replies, that lets Dorre
 run on this machine: ten sequence memories (header and steps), the selected memory, edit
 pointer and start number, input on/off, input mode, load mode, ranges, A/B set values,
 sequence state, *ESR?/*STB?/error queue, remote/local, and measurements worked out from that
-state. Identity and set-up come from the options. Reply formats are the ones MainForm.6.cs,
-MainForm.7.cs and Set_NorratraSpecTable (MainForm.4.cs) parse.
+state. Identity and set-up come from the options. Reply formats are the ones
+MainForm.PreviewControl.cs, MainForm.Communication.cs and Set_NorratraSpecTable
+(MainForm.Connection.cs) parse.
 
     python3 stubs/norratra_standin.py [--host 127.0.0.1] [--port 2268] [--model NORRATRA-175A]
         [--serial SN000001] [--version 1.00] [--slave] [--parallel 1] [--booster 0]
