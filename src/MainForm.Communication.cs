@@ -223,7 +223,7 @@ namespace DorreRa
 			Send_Command2wait("*CLS", wt);
 			Send_Command2wait(":NSEQ:NUMB " + mem.ToString(), wt);						// メモリ番号設定
 			// The header command gets a longer wait than the step commands.
-			Send_Command2wait(playdata, wt + G_YVALUE_MAX);												// ステップシーケンス定義送信
+			Send_Command2wait(playdata, wt + 10);												// ステップシーケンス定義送信
 
 			bool trgmode = true;
 			// With no rows the check is skipped and the normal field order is used.
@@ -757,7 +757,7 @@ namespace DorreRa
 			for(int cnt = 0; cnt < len; cnt ++)
 			{
 				byte ret = rec[cnt];
-				if(G_YVALUE_MAX == ret)															// LF(0X0A)
+				if(0x0A == ret)															// LF(0X0A)
 				{
 					Lan_ReciveData_lst.Items.Add(Lan_ReciveData_lbl.Text);
 					Lan_ReciveData_lbl.Text = "";
@@ -1110,11 +1110,11 @@ namespace DorreRa
 		}
 		private void GraphPenSet(int line, int color)											// ペンの色セットを分離(Fun_Graph.cs)
 		{
-			// The pen code is split by G_YVALUE_MAX: the remainder is the width, the quotient the
+			// The pen code is split by 10: the remainder is the width, the quotient the
 			// dash style, with 0 or above 4 giving a solid line.
-			s_SelectPen.Width = (float)(line % G_YVALUE_MAX);
+			s_SelectPen.Width = (float)(line % 10);
 			s_SelectPen.Brush = GraphColor(color);
-			switch(line / G_YVALUE_MAX)
+			switch(line / 10)
 			{
 				case 1 : s_SelectPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash; break;
 				case 2 : s_SelectPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot; break;

@@ -330,7 +330,7 @@ namespace DorreRa
                 return;
             }
             // Also copies the folder and file name into the text boxes; the returned memory number
-            // is 1 to G_YVALUE_MAX for a .BKxx name and 0 otherwise.
+            // is 1 to 10 for a .BKxx name and 0 otherwise.
             int pos = Set_CsvFileName(fname);
             // 同時編集でない場合
             if (!Top_SaveAll_chk.Checked)
@@ -365,7 +365,7 @@ namespace DorreRa
                 {
                     fstr = fstr.Substring(0, fstr.Length - 5);  // _bkxx.csv 5桁
                 }
-                for (int i = 1; i <= G_YVALUE_MAX; i++)  // 5回繰り返し
+                for (int i = 1; i <= 10; i++)  // 5回繰り返し
                 {
                     string smem_fname = SetupInitFileName(2, i);  // デフォルトファイルを取得
                     // The default file is deleted first, so a memory whose set file is missing is
@@ -404,7 +404,7 @@ namespace DorreRa
             {
                 fstr = fstr.Substring(0, fstr.Length - 5);  // _bkxx.csv 5桁
             }
-            for (int i = 1; i <= G_YVALUE_MAX; i++)  // 5回繰り返し
+            for (int i = 1; i <= 10; i++)  // 5回繰り返し
             {
                 string ymem_fname = fstr + FORMAT_NORRATRA_BK + i.ToString("00") + ".csv";
                 // Memories whose start Y value is 0 are not used, so any old set file for them is
@@ -450,8 +450,8 @@ namespace DorreRa
             {
                 return 0;
             }
-            // pos is reused as the parsed memory number and must be 1 to G_YVALUE_MAX.
-            if ((0 >= pos) || (pos > G_YVALUE_MAX)) // .BKxx xx 数値範囲 1～5
+            // pos is reused as the parsed memory number and must be 1 to 10.
+            if ((0 >= pos) || (pos > 10)) // .BKxx xx 数値範囲 1～5
             {
                 return 0;
             }
@@ -745,12 +745,12 @@ namespace DorreRa
             Conn_Edit_Parallel_cmb.SelectedIndex = num - 1;
             Conn_Edit_Booster_cmb.SelectedIndex = (0 <= boost && boost < Conn_Edit_Booster_cmb.Items.Count) ? boost : 0;
             // メモリーごとのステップ数
-            for (int mem = 1; mem <= G_YVALUE_MAX; mem++)
+            for (int mem = 1; mem <= 10; mem++)
             {
                 Edit_NorratraAcc_StepSizeSet(mem);
             }
             // 選択メモリーに戻す(NorratraAcc_MemoryWork と同じ)
-            Send_Command2wait(":NSEQ:NUMB " + (Get_SelectMemory() + 1).ToString(), G_YVALUE_MAX);
+            Send_Command2wait(":NSEQ:NUMB " + (Get_SelectMemory() + 1).ToString(), 10);
             return true;
         }
         // シリアルポートの検索

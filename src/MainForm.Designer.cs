@@ -863,7 +863,7 @@ namespace DorreRa
 			// 
 			this.Conn_FolderSel_bt.Location = new System.Drawing.Point(17, 12);
 			this.Conn_FolderSel_bt.Name = "Conn_FolderSel_bt";
-			this.Conn_FolderSel_bt.Size = new System.Drawing.Size(95, G_YONOFF_HIGHT);
+			this.Conn_FolderSel_bt.Size = new System.Drawing.Size(95, 26);
 			this.Conn_FolderSel_bt.TabIndex = 0;
 			this.Conn_FolderSel_bt.Text = "Folder Select";
 			this.Conn_FolderSel_bt.UseVisualStyleBackColor = true;
@@ -1198,7 +1198,7 @@ namespace DorreRa
 			this.Edit_RemainMemTxt_lbl.ForeColor = System.Drawing.Color.Blue;
 			this.Edit_RemainMemTxt_lbl.Location = new System.Drawing.Point(811, 3);
 			this.Edit_RemainMemTxt_lbl.Name = "Edit_RemainMemTxt_lbl";
-			this.Edit_RemainMemTxt_lbl.Size = new System.Drawing.Size(67, G_YONOFF_HIGHT);
+			this.Edit_RemainMemTxt_lbl.Size = new System.Drawing.Size(67, 26);
 			this.Edit_RemainMemTxt_lbl.TabIndex = 20;
 			this.Edit_RemainMemTxt_lbl.Text = "Remaining\r\nmemory";
 			this.Edit_RemainMemTxt_lbl.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
@@ -2297,7 +2297,7 @@ namespace DorreRa
 			this.Edit_Function_gb.ForeColor = System.Drawing.Color.Blue;
 			this.Edit_Function_gb.Location = new System.Drawing.Point(21, 84);
 			this.Edit_Function_gb.Name = "Edit_Function_gb";
-			this.Edit_Function_gb.Size = new System.Drawing.Size(G_X_DATA_WITHE, 65);
+			this.Edit_Function_gb.Size = new System.Drawing.Size(800, 65);
 			this.Edit_Function_gb.TabIndex = 11;
 			this.Edit_Function_gb.TabStop = false;
 			this.Edit_Function_gb.Text = "Load condition setting";
@@ -3560,7 +3560,7 @@ namespace DorreRa
 			// 
 			this.EndApplication_bt.Location = new System.Drawing.Point(971, 5);
 			this.EndApplication_bt.Name = "EndApplication_bt";
-			this.EndApplication_bt.Size = new System.Drawing.Size(65, G_YONOFF_HIGHT);
+			this.EndApplication_bt.Size = new System.Drawing.Size(65, 26);
 			this.EndApplication_bt.TabIndex = 6;
 			this.EndApplication_bt.Text = "END";
 			this.EndApplication_bt.UseVisualStyleBackColor = true;
@@ -3582,7 +3582,7 @@ namespace DorreRa
 			// 
 			this.Top_FileLoad_bt.Location = new System.Drawing.Point(235, 5);
 			this.Top_FileLoad_bt.Name = "Top_FileLoad_bt";
-			this.Top_FileLoad_bt.Size = new System.Drawing.Size(65, G_YONOFF_HIGHT);
+			this.Top_FileLoad_bt.Size = new System.Drawing.Size(65, 26);
 			this.Top_FileLoad_bt.TabIndex = 1;
 			this.Top_FileLoad_bt.Text = "Load";
 			this.Top_FileLoad_bt.UseVisualStyleBackColor = true;
@@ -3592,7 +3592,7 @@ namespace DorreRa
 			// 
 			this.Top_FileSave_bt.Location = new System.Drawing.Point(634, 5);
 			this.Top_FileSave_bt.Name = "Top_FileSave_bt";
-			this.Top_FileSave_bt.Size = new System.Drawing.Size(65, G_YONOFF_HIGHT);
+			this.Top_FileSave_bt.Size = new System.Drawing.Size(65, 26);
 			this.Top_FileSave_bt.TabIndex = 3;
 			this.Top_FileSave_bt.Text = "Save";
 			this.Top_FileSave_bt.UseVisualStyleBackColor = true;

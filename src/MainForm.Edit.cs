@@ -422,12 +422,12 @@ namespace DorreRa
 		/// </summary>
 		private void Set_StepSizeData(int row, int mem, int count)
 		{
-			for (int i = (mem == 0) ? 1 : mem; i <= ((mem == 0) ? G_YVALUE_MAX : mem); i++)
+			for (int i = (mem == 0) ? 1 : mem; i <= ((mem == 0) ? 10 : mem); i++)
 			{
 				Edit_MemoryInfo_dgv[i, row].Value = count.ToString();
 			}
 			int total = 0;
-			for (int i = 1; i <= G_YVALUE_MAX; i++)
+			for (int i = 1; i <= 10; i++)
 			{
 				total += Get_DataGridViewInt(i, row, Edit_MemoryInfo_dgv);
 			}
@@ -444,7 +444,7 @@ namespace DorreRa
 		private void Set_EditStepSizeAllUpdate(bool all)
 		{
 			int sel = Get_SelectMemory() + 1;
-			for (int mem = 1; mem <= G_YVALUE_MAX; mem++)
+			for (int mem = 1; mem <= 10; mem++)
 			{
 				int count = (mem == sel) ? Get_Edit_StepList_MaxRow() : all ? Get_EditStepSize(SetupInitFileName(2, mem)) : 0;
 				Set_StepSizeData((int)DATTABLE_COUNT_SIZE.WRITE, mem, count);
@@ -1125,13 +1125,13 @@ namespace DorreRa
 			s_GraphBVcont = Graphics.FromImage(s_GraphDataBoxBmp);
 			Pre_GraphBmp_pbx.Image = s_GraphDataBoxBmp;
 			/* 波形表示ポート初期化 */
-			s_GViewPort = new GraphViewCls[5];
+			s_GViewPort = new GraphViewCls[G_VIEW_PORT];
 			for (int ch = 0; ch < s_GViewPort.Length; ch++)
 			{
 				s_GViewPort[ch] = new GraphViewCls();
 			}
 			xs = G_X_START_POS;
-			ys = 9; xw = G_X_DATA_WITHE; yh = G_YVALUE_HIGHT;
+			ys = G_YVALUE_POS; xw = G_X_DATA_WITHE; yh = G_YVALUE_HIGHT;
 			s_GViewPort[0].Init_XyPos(xs, ys + yh, xs + xw, ys);
 			ys = G_YONOFF_POS; yh = G_YONOFF_HIGHT;
 			for (int ch = 1; ch < s_GViewPort.Length; ch++)
@@ -1156,7 +1156,7 @@ namespace DorreRa
 			GraphPaint(xs - 1, ys - 1, xe - xs + 1 + 1, ye - ys + 2, 1, 0);
 			/*  背景目盛り   / */
 			yp = G_YVALUE_MAX;
-			for (decimal y = 0.1M; y < G_YONOFF_OFF * 10; y += G_YONOFF_OFF)
+			for (decimal y = 0.1M; y < 200; y += 20)
 			{
 				GraphLine(xs, ys + y + yp, xe, ys + y + yp, 11, 9);
 			}
@@ -1169,9 +1169,9 @@ namespace DorreRa
 			decimal sI = 0, I_diff = 0;
 			// Labels start at the top value and step down by one tenth of the span per grid line.
 			Get_GraphAxisData(0, ref sI, ref I_diff);
-			I_diff = I_diff / G_YVALUE_MAX;
+			I_diff = I_diff / 10;
 			yp = 5;
-			for (decimal y = 0.1M; y < G_YONOFF_OFF * 10; y += G_YONOFF_OFF)
+			for (decimal y = 0.1M; y < 200; y += 20)
 			{
 				buf = sI.ToString().Trim();
 				GraphStringSet((int)xs - (buf.Length * 6) - 8, (int)(ys + y + yp), 14, 0, 9, buf);
@@ -1181,7 +1181,7 @@ namespace DorreRa
 			{
 				s_GViewPort[ch].Get_AreaPos(out xs, out ys, out xe, out ye);
 				GraphPaint(xs - 1, ys - 1, xe - xs + 1 + 1, ye - ys + 2, 1, 15);
-				yp = 6;
+				yp = G_YONOFF_ON;
 				GraphLine(xs, ys + yp, xe, ys + yp, 11, 9);
 				GraphStringSet((int)xs - 30, (int)(ys + yp - 5), 15, 0, 9, "ON");
 				yp = G_YONOFF_OFF;
@@ -1195,7 +1195,7 @@ namespace DorreRa
 			Get_GraphAxisData(1, ref sI, ref I_diff);
 			if (Pre_Hori_Time_rd.Checked)
 			{
-				I_diff = I_diff / G_YVALUE_MAX;
+				I_diff = I_diff / 10;
 				yp = 5;
 				for (decimal y = 0.1M; y < G_X_DATA_WITHE * 80.5M; y += G_X_DATA_WITHE * 0.1M)
 				{
@@ -1206,7 +1206,7 @@ namespace DorreRa
 			}
 			else
 			{
-				I_diff = I_diff / G_YVALUE_MAX;
+				I_diff = I_diff / 10;
 				yp = 5;
 				for (decimal y = 0.1M; y < G_X_DATA_WITHE * 80.5M; y += G_X_DATA_WITHE * 0.1M)
 				{

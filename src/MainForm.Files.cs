@@ -638,7 +638,7 @@ namespace DorreRa
 				{
 					lp = 0;
 				}
-				else if ((lp < 0) || (G_YVALUE_MAX < lp))
+				else if ((lp < 0) || (10 < lp))
 				{
 					lp = 0;
 				}
@@ -772,20 +772,20 @@ namespace DorreRa
 						Edit_StepList_dgv[7, crow].Value = (str[8].Trim() == "ON") ? "ON" : "OFF";
 						Edit_StepList_dgv[8, crow].Value = (str[9].Trim() == "ON") ? "ON" : "OFF";
 	                    // Only in CR mode with CR priority, and only when the row has more than
-	                    // G_YVALUE_MAX fields, is the column at index G_YVALUE_MAX taken as the
+	                    // 10 fields, is the column at index 10 taken as the
 	                    // source; the step value in column 0 is then derived from it. Otherwise
 	                    // column 9 is derived from the step value.
-	                    if ((Edit_Func_Mode_cmb.SelectedIndex == 1) && (Top_CrPriority_chk.Checked) && (G_YVALUE_MAX < str.Length))
+	                    if ((Edit_Func_Mode_cmb.SelectedIndex == 1) && (Top_CrPriority_chk.Checked) && (10 < str.Length))
 	                    {
-							if (!decimal.TryParse(str[G_YVALUE_MAX], out tp))
+							if (!decimal.TryParse(str[10], out tp))
 							{
 								Edit_StepList_dgv[9, crow].Value = "OPEN";
 								Edit_StepList_dgv[0, crow].Value = "0";
 							}
 							else
 							{
-								Edit_StepList_dgv[9, crow].Value = tp < 0 ? "0" : str[G_YVALUE_MAX].Trim();
-								Edit_StepList_dgv[0, crow].Value = Edit_Convert_Cr2mS(str[G_YVALUE_MAX], false);
+								Edit_StepList_dgv[9, crow].Value = tp < 0 ? "0" : str[10].Trim();
+								Edit_StepList_dgv[0, crow].Value = Edit_Convert_Cr2mS(str[10], false);
 							}
 	                    }
 	                    else

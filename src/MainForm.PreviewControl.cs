@@ -82,7 +82,7 @@ namespace DorreRa
             // 縦軸のユニット文字列を貼り付ける
             String lbl = Get_FunctionName(s_GrapViewFunc);
             Pre_Ver_Val_lbl.Text = lbl;
-            int xp = G_YVALUE_MAX * 10 - 5;
+            int xp = 95;
 
             // 右
             decimal x = 0;
@@ -91,12 +91,12 @@ namespace DorreRa
             decimal cy = 0;
             s_GViewPort[0].Get_AreaPos(out x, out y, out cx, out cy);
             // The unit label sits left of the first viewport, offset by the label width plus
-            // G_YVALUE_MAX.
-            x -= xp + G_YVALUE_MAX;
+            // 10.
+            x -= xp + 10;
             y = 0;
             GraphPaint((int)x, (int)y, xp + 2, 15, 0, 7);
 
-            GraphStringSet((int)x, (int)y, 0, 0, G_YVALUE_MAX, lbl);
+            GraphStringSet((int)x, (int)y, 0, 0, 10, lbl);
 
             for (int i = 1; i < s_GViewPort.Length; i++)
             {
@@ -105,21 +105,21 @@ namespace DorreRa
                 y += 5;
                 GraphPaint((int)x, (int)y, xp - 35, 15, 0, 7);
 
-                GraphStringSet((int)x, (int)y, 0, 0, G_YVALUE_MAX, s_ButtonMsg[49 + i, s_LanguageSet]);
+                GraphStringSet((int)x, (int)y, 0, 0, 10, s_ButtonMsg[49 + i, s_LanguageSet]);
             }
 
             // 下
-            x += 47 * G_YVALUE_MAX;
-            cy += 2 * G_YVALUE_MAX + 1;
-            GraphPaint((int)x, (int)cy, 10 * G_YVALUE_MAX, 70 - 56, 0, 7);
+            x += 470;
+            cy += 21;
+            GraphPaint((int)x, (int)cy, 100, 70 - 56, 0, 7);
 
             if (Pre_Hori_Time_rd.Checked)
             {
-                GraphStringSet((int)x, (int)cy, 1, 0, G_YVALUE_MAX, s_ButtonMsg[80, s_LanguageSet]);
+                GraphStringSet((int)x, (int)cy, 1, 0, 10, s_ButtonMsg[80, s_LanguageSet]);
             }
             else
             {
-                GraphStringSet((int)x, (int)cy, 1, 0, G_YVALUE_MAX, s_ButtonMsg[81, s_LanguageSet]);
+                GraphStringSet((int)x, (int)cy, 1, 0, 10, s_ButtonMsg[81, s_LanguageSet]);
             }
 
             Pre_GraphBmp_pbx.Refresh();
@@ -288,8 +288,8 @@ namespace DorreRa
 			Draw_SelectDataLine(col, 0, 2, 16, Pre_Hori_Step_rd.Checked);
 
 			// ONOFFビューポートにセットする
-      		yposs = Get_GraphYpos(0, G_YONOFF_HIGHT, G_YONOFF_OFF, 6, 0.0m, 1.0m);
-			yposl = Get_GraphYpos(1, G_YONOFF_HIGHT, G_YONOFF_OFF, 6, 0.0m, 1.0m);
+      		yposs = Get_GraphYpos(0, G_YONOFF_HIGHT, G_YONOFF_OFF, G_YONOFF_ON, 0.0m, 1.0m);
+			yposl = Get_GraphYpos(1, G_YONOFF_HIGHT, G_YONOFF_OFF, G_YONOFF_ON, 0.0m, 1.0m);
 			for (int i = 1; i < s_GViewPort.Length; i++) {
 				s_GViewPort[i].Init_XyData(tmin, yposs, tmax, yposl);
 				Draw_SelectDataLine(i + 4, i, 2, 17, Pre_Hori_Step_rd.Checked);
@@ -440,7 +440,7 @@ namespace DorreRa
 			}
 
 			int lp_para = line;
-			int ofset = line + G_YONOFF_OFF;
+			int ofset = line + 20;
 			bool choff_flg = false;
 			bool op = (s_GrapViewFunc == (int)eFUNCTION.ERROR) ? choff_flg : true;
 
@@ -986,7 +986,7 @@ namespace DorreRa
 		/// </summary>
 		/// <param name="mem">指定するメモリ</param>
 		private void Edit_NorratraAcc_StepSizeSet(int mem) {
-			int per = G_YVALUE_MAX;
+			int per = 10;
 			if (Conn_Inter_RS232_rd.Checked) { per *= (Conn_BaudRate_cmb.SelectedIndex + 1); }
 
 			Send_Command2wait(":NSEQ:NUMB " + mem.ToString(), per);
@@ -1116,8 +1116,8 @@ namespace DorreRa
 			}
 
 			// Wait time per command grows with the baud-rate index on RS-232, e.g. index 2 gives
-			// G_YVALUE_MAX * 3.
-			int per = G_YVALUE_MAX;
+			// 30.
+			int per = 10;
 			if (Conn_Inter_RS232_rd.Checked) { per *= (Conn_BaudRate_cmb.SelectedIndex + 1); }
 
 			// 現在指定されているメモリを保存
@@ -1271,7 +1271,7 @@ namespace DorreRa
 			System.Windows.Forms.Application.DoEvents();
 
 			// MEM情報を更新
-			for (int i = 1; i <= G_YVALUE_MAX; i++) { Edit_NorratraAcc_StepSizeSet(i); }
+			for (int i = 1; i <= 10; i++) { Edit_NorratraAcc_StepSizeSet(i); }
 
 			// MEM情報を表示する
 			Set_EditStepSizeAllUpdate(Top_SaveAll_chk.Checked);
