@@ -1112,7 +1112,7 @@ namespace DorreRa
 		{
 			// The pen code is split by 10: the remainder is the width, the quotient the
 			// dash style, with 0 or above 4 giving a solid line.
-			s_SelectPen.Width = (float)(line % 10);
+			s_SelectPen.Width = line % 10;
 			s_SelectPen.Brush = GraphColor(color);
 			switch(line / 10)
 			{

@@ -16,7 +16,7 @@ namespace DorreRa
         /// <returns>定格電流値</returns>
         private decimal Get_NorratraRatedCurrent()
         {
-            decimal max_curr = (decimal)0.0;
+            decimal max_curr = 0M;
 
             // Row index into the limit tables below: parallel selection 0-4 picks columns 0-4, and
             // a booster selection of 1-4 overrides it with 5-8, so each table must keep nine
@@ -34,38 +34,38 @@ namespace DorreRa
                     // Enable_Conn_Function keeps the booster selection at 0 for these models, so
                     // those zeros are not reached through the UI.
                     decimal[] Max_curr1 = {
-                    (decimal)35f, (decimal)70f, (decimal)105f, (decimal)140f, (decimal)175f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    35M, 70M, 105M, 140M, 175M
+                    , 0M, 0M, 0M, 0M};
                     max_curr = Max_curr1[grp_index];
                     break;
                 case "NORRATRA-350":
                     decimal[] Max_curr2 = {
-                    (decimal)70f, (decimal)140f, (decimal)210f, (decimal)280f, (decimal)350f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    70M, 140M, 210M, 280M, 350M
+                    , 0M, 0M, 0M, 0M};
                     max_curr = Max_curr2[grp_index];
                     break;
                 case "NORRATRA-1050":
                     decimal[] Max_curr3 = {
-                    (decimal)210f, (decimal)420f, (decimal)630f, (decimal)840f, (decimal)1050f
-                    , (decimal)630f, (decimal)1050f, (decimal)1470f, (decimal)1890f};
+                    210M, 420M, 630M, 840M, 1050M
+                    , 630M, 1050M, 1470M, 1890M};
                     max_curr = Max_curr3[grp_index];
                     break;
                 case "NORRATRA-175H":
                     decimal[] Max_curr4 = {
-                    (decimal)8.75f, (decimal)17.5f, (decimal)26.25f, (decimal)35f, (decimal)43.75f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    8.75M, 17.5M, 26.25M, 35M, 43.75M
+                    , 0M, 0M, 0M, 0M};
                     max_curr = Max_curr4[grp_index];
                     break;
                 case "NORRATRA-350H":
                     decimal[] Max_curr5 = {
-                    (decimal)17.5f, (decimal)35f, (decimal)52.5f, (decimal)70f, (decimal)87.5f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    17.5M, 35M, 52.5M, 70M, 87.5M
+                    , 0M, 0M, 0M, 0M};
                     max_curr = Max_curr5[grp_index];
                     break;
                 case "NORRATRA-1050H":
                     decimal[] Max_curr6 = {
-                    (decimal)52.5f, (decimal)105f, (decimal)157.5f, (decimal)210f, (decimal)262.5f
-                    , (decimal)157.5f, (decimal)262.5f, (decimal)367.5f, (decimal)472.5f};
+                    52.5M, 105M, 157.5M, 210M, 262.5M
+                    , 157.5M, 262.5M, 367.5M, 472.5M};
                     max_curr = Max_curr6[grp_index];
                     break;
                 // Any model name not listed leaves the limit at zero.
@@ -80,7 +80,7 @@ namespace DorreRa
         /// <returns></returns>
         private decimal Get_NorratraMaxSetCurr()
         {
-            decimal max_set_curr = (decimal)0.0;
+            decimal max_set_curr = 0M;
 
             // Same nine-column indexing as Get_NorratraRatedCurrent; this table must stay aligned with
             // it.
@@ -95,42 +95,42 @@ namespace DorreRa
                     // Each value here is 1.05 times the rated current in the same column, e.g. 35
                     // x 1.05 = 36.75 for one NORRATRA-175 unit.
                     decimal[] Max_curr1 = {
-                    (decimal)36.75F, (decimal)73.5f, (decimal)110.25f, (decimal)147F, (decimal)183.75f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    36.75M, 73.5M, 110.25M, 147M, 183.75M
+                    , 0M, 0M, 0M, 0M};
                     max_set_curr = Max_curr1[grp_index];
                     break;
                 case "NORRATRA-350":
                     decimal[] Max_curr2 = {
-                    (decimal)73.5f, (decimal)147f, (decimal)220.5f, (decimal)294f, (decimal)367.5f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    73.5M, 147M, 220.5M, 294M, 367.5M
+                    , 0M, 0M, 0M, 0M};
                     max_set_curr = Max_curr2[grp_index];
                     break;
                 case "NORRATRA-1050":
                     // Booster columns scale the same way, e.g. 630 x 1.05 = 661.5 and 1890 x 1.05
                     // = 1984.5.
                     decimal[] Max_curr3 = {
-                    (decimal)220.5f, (decimal)441f, (decimal)661.5f, (decimal)882f, (decimal)1102.5f
-                    , (decimal)661.5f, (decimal)1102.5f, (decimal)1543.5f, (decimal)1984.5f};
+                    220.5M, 441M, 661.5M, 882M, 1102.5M
+                    , 661.5M, 1102.5M, 1543.5M, 1984.5M};
                     max_set_curr = Max_curr3[grp_index];
                     break;
                 case "NORRATRA-175H":
                     // The float literals here are exact binary fractions, so the cast to decimal
                     // keeps them unchanged, e.g. 9.1875 = 8.75 x 1.05.
                     decimal[] Max_curr4 = {
-                    (decimal)9.1875f, (decimal)18.375f, (decimal)27.5625f, (decimal)36.75f, (decimal)45.9375f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    9.1875M, 18.375M, 27.5625M, 36.75M, 45.9375M
+                    , 0M, 0M, 0M, 0M};
                     max_set_curr = Max_curr4[grp_index];
                     break;
                 case "NORRATRA-350H":
                     decimal[] Max_curr5 = {
-                    (decimal)18.375f, (decimal)36.75f, (decimal)55.125f, (decimal)73.5f, (decimal)91.875f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    18.375M, 36.75M, 55.125M, 73.5M, 91.875M
+                    , 0M, 0M, 0M, 0M};
                     max_set_curr = Max_curr5[grp_index];
                     break;
                 case "NORRATRA-1050H":
                     decimal[] Max_curr6 = {
-                    (decimal)55.125f, (decimal)110.25f, (decimal)165.375f, (decimal)220.5f, (decimal)275.625f
-                    , (decimal)165.375f, (decimal)275.625f, (decimal)385.875f, (decimal)496.125f};
+                    55.125M, 110.25M, 165.375M, 220.5M, 275.625M
+                    , 165.375M, 275.625M, 385.875M, 496.125M};
                     max_set_curr = Max_curr6[grp_index];
                     break;
                 default:
@@ -145,7 +145,7 @@ namespace DorreRa
         /// <returns></returns>
         private decimal Get_NorratraMaxSetRes()
         {
-            decimal max_set_reg = (decimal)0.0;
+            decimal max_set_reg = 0M;
 
             // Same nine-column indexing as the current tables.
             int grp_index = Conn_Edit_Parallel_cmb.SelectedIndex;
@@ -159,38 +159,38 @@ namespace DorreRa
                     // Each column here is the single-unit value times the unit count in that
                     // column, e.g. 24500 x 3 = 73500.
                     decimal[] Max_curr1 = {
-                    (decimal)24500F, (decimal)49000f, (decimal)73500F, (decimal)98000F, (decimal)122500f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    24500M, 49000M, 73500M, 98000M, 122500M
+                    , 0M, 0M, 0M, 0M};
                     max_set_reg = Max_curr1[grp_index];
                     break;
                 case "NORRATRA-350":
                     decimal[] Max_curr2 = {
-                    (decimal)49000F, (decimal)98000f, (decimal)147000F, (decimal)196000F, (decimal)245000f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    49000M, 98000M, 147000M, 196000M, 245000M
+                    , 0M, 0M, 0M, 0M};
                     max_set_reg = Max_curr2[grp_index];
                     break;
                 case "NORRATRA-1050":
                     decimal[] Max_curr3 = {
-                    (decimal)147000F, (decimal)294000f, (decimal)441000F, (decimal)588000F, (decimal)735000f
-                    , (decimal)441000, (decimal)735000F, (decimal)1029000f, (decimal)1323000F};
+                    147000M, 294000M, 441000M, 588000M, 735000M
+                    , 441000M, 735000M, 1029000M, 1323000M};
                     max_set_reg = Max_curr3[grp_index];
                     break;
                 case "NORRATRA-175H":
                     decimal[] Max_curr4 = {
-                    (decimal)1837.5F, (decimal)3675f, (decimal)5512.5F, (decimal)7350F, (decimal)9187.5f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    1837.5M, 3675M, 5512.5M, 7350M, 9187.5M
+                    , 0M, 0M, 0M, 0M};
                     max_set_reg = Max_curr4[grp_index];
                     break;
                 case "NORRATRA-350H":
                     decimal[] Max_curr5 = {
-                    (decimal)3675F, (decimal)7350f, (decimal)11025F, (decimal)14700F, (decimal)18375f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    3675M, 7350M, 11025M, 14700M, 18375M
+                    , 0M, 0M, 0M, 0M};
                     max_set_reg = Max_curr5[grp_index];
                     break;
                 case "NORRATRA-1050H":
                     decimal[] Max_curr6 = {
-                    (decimal)11025F, (decimal)22050f, (decimal)33075F, (decimal)44100F, (decimal)55125f
-                    , (decimal)33075, (decimal)55125F, (decimal)77175f, (decimal)99225F
+                    11025M, 22050M, 33075M, 44100M, 55125M
+                    , 33075M, 55125M, 77175M, 99225M
                     };
                     max_set_reg = Max_curr6[grp_index];
                     break;
@@ -206,18 +206,18 @@ namespace DorreRa
         private decimal Get_NorratraMaxSetVolt()
         {
             // Voltage takes no parallel or booster index; only the H models use the higher value.
-            decimal max_set_volt = (decimal)0.0;
+            decimal max_set_volt = 0M;
 
             switch (s_EditModel)
             {
                 case "NORRATRA-175H":
                 case "NORRATRA-350H":
                 case "NORRATRA-1050H":
-                    max_set_volt = (decimal)840f;
+                    max_set_volt = 840M;
                     break;
 
                 default:
-                    max_set_volt = (decimal)157.5f;
+                    max_set_volt = 157.5M;
                     break;
             }
             return max_set_volt;
@@ -228,7 +228,7 @@ namespace DorreRa
         /// <returns></returns>
         private decimal Get_NorratraMaxSetPower()
         {
-            decimal max_set_power = (decimal)0.0;
+            decimal max_set_power = 0M;
 
             // Same nine-column indexing as the current tables.
             int grp_index = Conn_Edit_Parallel_cmb.SelectedIndex;
@@ -242,38 +242,38 @@ namespace DorreRa
                     // The H models share these power values with the non-H model of the same size,
                     // since rated voltage goes up as current goes down.
                     decimal[] Max_curr1 = {
-                    (decimal)183.75f, (decimal)367.5F, (decimal)551.25F, (decimal)735F, (decimal)918.75f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    183.75M, 367.5M, 551.25M, 735M, 918.75M
+                    , 0M, 0M, 0M, 0M};
                     max_set_power = Max_curr1[grp_index];
                     break;
                 case "NORRATRA-350":
                     decimal[] Max_curr2 = {
-                    (decimal)367.5F, (decimal)735F, (decimal)1102.5F, (decimal)1470F, (decimal)1837.5f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    367.5M, 735M, 1102.5M, 1470M, 1837.5M
+                    , 0M, 0M, 0M, 0M};
                     max_set_power = Max_curr2[grp_index];
                     break;
                 case "NORRATRA-1050":
                     decimal[] Max_curr3 = {
-                    (decimal)1102.5F, (decimal)2205f, (decimal)3307.5F, (decimal)4410F, (decimal)5512.5f
-                    , (decimal)3307.5F, (decimal)5512.5F, (decimal)7717.5f, (decimal)9922.5f};
+                    1102.5M, 2205M, 3307.5M, 4410M, 5512.5M
+                    , 3307.5M, 5512.5M, 7717.5M, 9922.5M};
                     max_set_power = Max_curr3[grp_index];
                     break;
                 case "NORRATRA-175H":
                     decimal[] Max_curr4 = {
-                    (decimal)183.75f, (decimal)367.5F, (decimal)551.25F, (decimal)735F, (decimal)918.75f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    183.75M, 367.5M, 551.25M, 735M, 918.75M
+                    , 0M, 0M, 0M, 0M};
                     max_set_power = Max_curr4[grp_index];
                     break;
                 case "NORRATRA-350H":
                     decimal[] Max_curr5 = {
-                    (decimal)367.5F, (decimal)735F, (decimal)1102.5F, (decimal)1470F, (decimal)1837.5f
-                    , (decimal)0f, (decimal)0f, (decimal)0f, (decimal)0f};
+                    367.5M, 735M, 1102.5M, 1470M, 1837.5M
+                    , 0M, 0M, 0M, 0M};
                     max_set_power = Max_curr5[grp_index];
                     break;
                 case "NORRATRA-1050H":
                     decimal[] Max_curr6 = {
-                    (decimal)1102.5F, (decimal)2205f, (decimal)3307.5F, (decimal)4410F, (decimal)5512.5f
-                    , (decimal)3307.5F, (decimal)5512.5F, (decimal)7717.5f, (decimal)9922.5f
+                    1102.5M, 2205M, 3307.5M, 4410M, 5512.5M
+                    , 3307.5M, 5512.5M, 7717.5M, 9922.5M
                     };
                     max_set_power = Max_curr6[grp_index];
                     break;

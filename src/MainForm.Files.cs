@@ -630,7 +630,7 @@ namespace DorreRa
 				else
 				{
 					Edit_Func_Loop_chk.Checked = false;
-					Edit_Func_Loop_nud.Value = (decimal)lp;
+					Edit_Func_Loop_nud.Value = lp;
 				}
 				break;
 			case "CHAIN":

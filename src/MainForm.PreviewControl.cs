@@ -316,7 +316,7 @@ namespace DorreRa
 		/// <returns>演算結果</returns>
 		private decimal Get_GraphYpos(int mode, int wd, int lo, int hi, decimal off, decimal max) {
             // 計算用単位
-            decimal scale = (max - off) / (decimal)(lo - hi);
+            decimal scale = (max - off) / (lo - hi);
 
             // 計算用幅
             decimal width = 0.0m;
@@ -325,11 +325,11 @@ namespace DorreRa
             // maps pixels to values between off and max.
             if (mode == 0)
             {
-                width = (decimal)(lo - wd);
+                width = lo - wd;
             }
             else
             {
-                width = (decimal)lo;
+                width = lo;
             }
 
             // 演算結果を返す
