@@ -90,8 +90,7 @@ namespace DorreRa
             decimal cx = 0;
             decimal cy = 0;
             s_GViewPort[0].Get_AreaPos(out x, out y, out cx, out cy);
-            // The unit label sits left of the first viewport, offset by the label width plus
-            // 10.
+            // The unit label sits left of the first viewport, offset by the label width plus 10.
             x -= xp + 10;
             y = 0;
             GraphPaint((int)x, (int)y, xp + 2, 15, 0, 7);
@@ -1115,8 +1114,7 @@ namespace DorreRa
 				return;
 			}
 
-			// Wait time per command grows with the baud-rate index on RS-232, e.g. index 2 gives
-			// 30.
+			// Wait time per command grows with the baud-rate index on RS-232, e.g. index 2 gives 30.
 			int per = 10;
 			if (Conn_Inter_RS232_rd.Checked) { per *= (Conn_BaudRate_cmb.SelectedIndex + 1); }
 
